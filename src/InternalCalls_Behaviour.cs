@@ -1,0 +1,21 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null behaviour becomes handle 0.
+/// </summary>
+public static bool Behaviour_Get_Custom_PropEnabled(object self) {
+bool ret = InternalCalls.PInvokeCalls.Behaviour_Get_Custom_PropEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Same null-to-0 handle rule as enabled.
+/// </summary>
+public static bool Behaviour_Get_Custom_PropIsActiveAndEnabled(object self) {
+bool ret = InternalCalls.PInvokeCalls.Behaviour_Get_Custom_PropIsActiveAndEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,30 @@
+using JalriLin.InternalMarshalling;
+
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// The name is pinned only for the duration of the call; native code must not keep the pointer.
+/// </summary>
+public static unsafe bool Caching_CUSTOM_CleanNamedCache(string name) {
+fixed (char* name_pp = name) {
+  bool ret = InternalCalls.PInvokeCalls.Caching_CUSTOM_CleanNamedCache(((int)name_pp));
+  bool return_value = ret;
+  return return_value;
+}
+
+}
+
+/// <summary>
+/// A null url pins to a null pointer and is sent as 0.
+/// </summary>
+public static unsafe bool Caching_CUSTOM_DeleteFromCache(string url) {
+fixed (char* url_pp = url) {
+  bool ret = InternalCalls.PInvokeCalls.Caching_CUSTOM_DeleteFromCache(((int)url_pp));
+  bool return_value = ret;
+  return return_value;
+}
+
+}
+}
+}

@@ -1,0 +1,57 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null camera is passed as handle 0.
+/// </summary>
+public static bool Camera_Get_Custom_PropHdr(object self) {
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropHdr(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null becomes handle 0 before the native call.
+/// </summary>
+public static bool Camera_Get_Custom_PropOrthographic(object self) {
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropOrthographic(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// The stereo flag is read by handle; null is sent as 0.
+/// </summary>
+public static bool Camera_Get_Custom_PropStereoEnabled(object self) {
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool Camera_Get_Custom_PropUseOcclusionCulling(object self) {
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+
+    /// <summary>
+    /// Same null-to-0 handle rule as the other camera getters.
+    /// </summary>
+    public static bool Camera_Get_Custom_PropLayerCullSpherical(object self)
+    {
+        bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr);
+        return ret;
+
+    }
+
+    /// <summary>
+    /// Null becomes handle 0 before the native call.
+    /// </summary>
+    public static bool Camera_Get_Custom_PropClearStencilAfterLightingPass(object self) {
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,22 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null controller becomes handle 0.
+/// </summary>
+public static bool CharacterController_Get_Custom_PropIsGrounded(object self) {
+bool ret = InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropIsGrounded(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool CharacterController_Get_Custom_PropDetectCollisions(object self) {
+bool ret = InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropDetectCollisions(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,21 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null joint becomes handle 0.
+/// </summary>
+public static bool ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(object self) {
+bool ret = InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool ConfigurableJoint_Get_Custom_PropSwapBodies(object self) {
+bool ret = InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropSwapBodies(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,19 @@
+using JalriLin.InternalMarshalling;
+
+namespace JalriLin {
+public static partial class InternalCalls {
+
+
+/// <summary>
+/// The path is pinned while the native side reads it; null sends 0.
+/// </summary>
+public static unsafe bool File_CUSTOM_Exists(string path) {
+fixed (char* path_pp = path) {
+  bool ret = InternalCalls.PInvokeCalls.File_CUSTOM_Exists(((int)path_pp));
+  bool return_value = ret;
+  return return_value;
+}
+
+}
+}
+}

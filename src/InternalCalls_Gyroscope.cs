@@ -1,0 +1,14 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+
+/// <summary>
+/// idx is a device index passed unchecked to native code.
+/// </summary>
+public static bool Gyroscope_CUSTOM_getEnabled_Internal(int idx) {
+bool ret = InternalCalls.PInvokeCalls.Gyroscope_CUSTOM_getEnabled_Internal(idx);
+return ret;
+
+}
+}
+}

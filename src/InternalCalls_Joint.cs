@@ -1,0 +1,29 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null joint becomes handle 0.
+/// </summary>
+public static bool Joint_Get_Custom_PropAutoConfigureConnectedAnchor(object self) {
+bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropAutoConfigureConnectedAnchor(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool Joint_Get_Custom_PropEnableCollision(object self) {
+bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnableCollision(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null becomes handle 0 before the native call.
+/// </summary>
+public static bool Joint_Get_Custom_PropEnablePreprocessing(object self) {
+bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnablePreprocessing(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,13 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null light becomes handle 0.
+/// </summary>
+public static bool Light_Get_Custom_PropAlreadyLightmapped(object self) {
+bool ret = InternalCalls.PInvokeCalls.Light_Get_Custom_PropAlreadyLightmapped(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,21 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null behaviour is passed as handle 0.
+/// </summary>
+public static bool MonoBehaviour_CUSTOM_Internal_IsInvokingAll(object self) {
+bool ret = InternalCalls.PInvokeCalls.MonoBehaviour_CUSTOM_Internal_IsInvokingAll(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool MonoBehaviour_Get_Custom_PropUseGUILayout(object self) {
+bool ret = InternalCalls.PInvokeCalls.MonoBehaviour_Get_Custom_PropUseGUILayout(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,14 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+
+/// <summary>
+/// Takes an instance id, not a handle, so no cast or null check applies.
+/// </summary>
+public static bool Object_CUSTOM_DoesObjectWithInstanceIDExist(int instanceID) {
+bool ret = InternalCalls.PInvokeCalls.Object_CUSTOM_DoesObjectWithInstanceIDExist(instanceID);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,21 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null animator becomes handle 0.
+/// </summary>
+public static bool ParticleAnimator_Get_Custom_PropDoesAnimateColor(object self) {
+bool ret = InternalCalls.PInvokeCalls.ParticleAnimator_Get_Custom_PropDoesAnimateColor(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool ParticleAnimator_Get_Custom_PropAutodestruct(object self) {
+bool ret = InternalCalls.PInvokeCalls.ParticleAnimator_Get_Custom_PropAutodestruct(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

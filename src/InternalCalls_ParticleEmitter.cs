@@ -1,0 +1,37 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null emitter becomes handle 0.
+/// </summary>
+public static bool ParticleEmitter_Get_Custom_PropEmit(object self) {
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropEmit(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool ParticleEmitter_Get_Custom_PropUseWorldSpace(object self) {
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropUseWorldSpace(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null becomes handle 0 before the native call.
+/// </summary>
+public static bool ParticleEmitter_Get_Custom_PropRndRotation(object self) {
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropRndRotation(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Same null-to-0 handle rule.
+/// </summary>
+public static bool ParticleEmitter_Get_Custom_PropEnabled(object self) {
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,50 @@
+using System;
+
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// Each getter in this file casts self to UnityEngine.Object, so a non-null argument of another
+/// type throws InvalidCastException.
+/// </summary>
+public static bool Renderer_Get_Custom_PropEnabled(object self) {
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null becomes handle 0; the answer comes only from the native side.
+/// </summary>
+public static bool Renderer_Get_Custom_PropCastShadows(object self) {
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Same handle rule: null maps to 0 before the call.
+/// </summary>
+public static bool Renderer_Get_Custom_PropReceiveShadows(object self) {
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+
+/// <summary>
+/// The visibility flag is read from the native engine on every call and is not cached here.
+/// </summary>
+public static bool Renderer_Get_Custom_PropIsVisible(object self) {
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+
+/// <summary>
+/// Null is sent as handle 0; the result is returned unchanged.
+/// </summary>
+public static bool Renderer_Get_Custom_PropUseLightProbes(object self) {
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,21 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null body becomes handle 0.
+/// </summary>
+public static bool Rigidbody2D_Get_Custom_PropIsKinematic(object self) {
+bool ret = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropIsKinematic(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+/// <summary>
+/// Null maps to handle 0.
+/// </summary>
+public static bool Rigidbody2D_Get_Custom_PropFixedAngle(object self) {
+bool ret = InternalCalls.PInvokeCalls.Rigidbody2D_Get_Custom_PropFixedAngle(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,30 @@
+using System;
+using JalriLin.InternalMarshalling;
+
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null shader becomes handle 0.
+/// </summary>
+public static bool Shader_Get_Custom_PropIsSupported(object self) {
+bool ret = InternalCalls.PInvokeCalls.Shader_Get_Custom_PropIsSupported(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+
+/// <summary>
+/// fixed pins the string so its address stays valid during the native call; a null string gives a
+/// null pointer, so 0 is sent.
+/// </summary>
+public static unsafe bool Shader_CUSTOM_IsKeywordEnabled(string keyword) {
+fixed (char* keyword_pp = keyword) {
+  // The pointer is truncated to int, which assumes a 32-bit process.
+  bool ret = InternalCalls.PInvokeCalls.Shader_CUSTOM_IsKeywordEnabled(((int)keyword_pp));
+  bool return_value = ret;
+  return return_value;
+}
+
+}
+}
+}

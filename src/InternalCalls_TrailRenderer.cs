@@ -1,0 +1,13 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// The flag is read by native handle; null becomes 0.
+/// </summary>
+public static bool TrailRenderer_Get_Custom_PropAutodestruct(object self) {
+bool ret = InternalCalls.PInvokeCalls.TrailRenderer_Get_Custom_PropAutodestruct(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}

@@ -1,0 +1,13 @@
+namespace JalriLin {
+public static partial class InternalCalls {
+
+/// <summary>
+/// A null transform is sent as handle 0.
+/// </summary>
+public static bool Transform_Get_Custom_PropHasChanged(object self) {
+bool ret = InternalCalls.PInvokeCalls.Transform_Get_Custom_PropHasChanged(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+return ret;
+
+}
+}
+}
