@@ -1,0 +1,29 @@
+// Stand-ins for the engine's managed API types that the sources name.
+namespace UnityEngine
+{
+    public class Object
+    {
+        public nint m_CachedPtr;
+    }
+
+    public struct Vector2 { }
+    public struct Vector3 { }
+    public struct Vector4 { }
+    public struct Quaternion { }
+    public struct Matrix4x4 { }
+    public struct Color { }
+    public struct Rect { }
+    public struct Ray { }
+    public struct Bounds { }
+    public struct Hash128 { }
+    public struct Touch { }
+    public struct Resolution { }
+    public struct Keyframe { }
+    public struct LocationInfo { }
+    public struct TreeInstance { }
+    public struct OffMeshLinkData { }
+    public struct AnimatorStateInfo { }
+    public struct AnimatorTransitionInfo { }
+    public struct AudioConfiguration { }
+    public struct AccelerationEvent { }
+}
