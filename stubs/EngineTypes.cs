@@ -7,7 +7,10 @@ namespace UnityEngine
     }
 
     public struct Vector2 { }
-    public struct Vector3 { }
+    public struct Vector3
+    {
+        public float x, y, z;
+    }
     public struct Vector4 { }
     public struct Quaternion { }
     public struct Matrix4x4 { }

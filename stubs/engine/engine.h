@@ -29,5 +29,11 @@ MonoArray *mono_array_new(MonoDomain *domain, MonoClass *eclass, uintptr_t n);
 uintptr_t mono_array_length(MonoArray *array);
 char *mono_array_addr_with_size(MonoArray *array, int size, uintptr_t idx);
 MonoClass *mono_get_byte_class(void);
+int mono_class_is_subclass_of(MonoClass *klass, MonoClass *klassc, int check_interfaces);
+void mono_gc_wbarrier_set_arrayref(MonoArray *array, void *slot, MonoObject *value);
+
+size_t u16len(const uint16_t *text);
+uint16_t *u16dup(const uint16_t *text);
+int u16cmp(const uint16_t *a, const uint16_t *b);
 
 #endif
