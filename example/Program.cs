@@ -9,7 +9,7 @@ class Spinner : UnityEngine.Object { }
 
 static class Program
 {
-    static void Main(string[] args)
+    static unsafe void Main(string[] args)
     {
         var name = args.Length > 0 ? args[0] : "Player";
         Console.WriteLine($"platform invoke supported: {InternalCalls.IsPlatformInvokeSupported()}");
@@ -23,6 +23,14 @@ static class Program
         Console.WriteLine($"active: {InternalCalls.GameObject_Get_Custom_PropActiveSelf(player)}");
         InternalCalls.Rigidbody_Set_Custom_PropMass(player, 70.5f);
         Console.WriteLine($"mass: {InternalCalls.Rigidbody_Get_Custom_PropMass(player)}");
+        var position = new Vector3 { x = 1, y = 2, z = 3 };
+        InternalCalls.Transform_CUSTOM_INTERNAL_set_position(player, (int)&position);
+        Vector3 read;
+        InternalCalls.Transform_CUSTOM_INTERNAL_get_position(player, (int)&read);
+        Console.WriteLine($"position: ({read.x}, {read.y}, {read.z})");
+        var up = new Vector3 { y = 1 };
+        var turn = (Quaternion)InternalCalls.Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(90, (int)&up);
+        Console.WriteLine($"90 degrees about up: ({turn.x:0.###}, {turn.y:0.###}, {turn.z:0.###}, {turn.w:0.###})");
         Console.WriteLine($"found by name: {ReferenceEquals(InternalCalls.GameObject_CUSTOM_Find(name), player)}");
 
         var spinner = InternalCalls.GameObject_CUSTOM_Internal_AddComponentWithType(player, typeof(Spinner));

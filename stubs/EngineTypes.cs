@@ -12,8 +12,14 @@ namespace UnityEngine
         public float x, y, z;
     }
     public struct Vector4 { }
-    public struct Quaternion { }
-    public struct Matrix4x4 { }
+    public struct Quaternion
+    {
+        public float x, y, z, w;
+    }
+    public struct Matrix4x4
+    {
+        public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
+    }
     public struct Color { }
     public struct Rect { }
     public struct Ray { }

@@ -180,3 +180,16 @@ EXPORT void Mesh_Set_Custom_PropVertices(EngineObject *self, intptr_t array) { i
 EXPORT intptr_t Mesh_Get_Custom_PropVertices(EngineObject *self) { return self ? new_handle(self->vertices) : 0; }
 EXPORT void Mesh_Set_Custom_PropTriangles(EngineObject *self, intptr_t array) { if (self) replace_handle(&self->triangles, (uint32_t)array); }
 EXPORT intptr_t Mesh_Get_Custom_PropTriangles(EngineObject *self) { return self ? new_handle(self->triangles) : 0; }
+
+static void copy_floats(float *to, const float *from, int count)
+{
+    for (int i = 0; i < count; i++)
+        to[i] = from[i];
+}
+
+EXPORT void Transform_CUSTOM_INTERNAL_set_position(EngineObject *self, const float *value) { if (self) copy_floats(self->position, value, 3); }
+EXPORT void Transform_CUSTOM_INTERNAL_get_position(EngineObject *self, float *value) { if (self) copy_floats(value, self->position, 3); }
+EXPORT void Transform_CUSTOM_INTERNAL_set_rotation(EngineObject *self, const float *value) { if (self) copy_floats(self->rotation, value, 4); }
+EXPORT void Transform_CUSTOM_INTERNAL_get_rotation(EngineObject *self, float *value) { if (self) copy_floats(value, self->rotation, 4); }
+EXPORT void Transform_CUSTOM_INTERNAL_set_localScale(EngineObject *self, const float *value) { if (self) copy_floats(self->localScale, value, 3); }
+EXPORT void Transform_CUSTOM_INTERNAL_get_localScale(EngineObject *self, float *value) { if (self) copy_floats(value, self->localScale, 3); }
