@@ -35,5 +35,10 @@ void mono_gc_wbarrier_set_arrayref(MonoArray *array, void *slot, MonoObject *val
 size_t u16len(const uint16_t *text);
 uint16_t *u16dup(const uint16_t *text);
 int u16cmp(const uint16_t *a, const uint16_t *b);
+char *u16_to_utf8(const uint16_t *text);
+uint16_t *utf8_to_u16(const char *text);
+MonoArray *take_array(intptr_t handle);
+intptr_t new_byte_array(const void *bytes, size_t length);
+char *data_folder(const char *name);
 
 #endif
