@@ -37,10 +37,10 @@ build() {
     install_packages
     unpack_runtime
     mkdir -p "$NATIVE"
-    $CC -shared -fPIC -O2 -Wall -o "$NATIVE/libengine.so" stubs/engine/*.c \
+    $CC -shared -fPIC -O2 -Wall -fvisibility=hidden -o "$NATIVE/libengine.so" stubs/engine/*.c \
         -L/usr/lib/$TRIPLET -l:libcrypto.so.3 -lm
-    dotnet build -nologo -v q -clp:NoSummary -c Release tests/Tests.csproj
-    dotnet build -nologo -v q -clp:NoSummary -c Release example/Example.csproj
+    dotnet build -nologo -v q -c Release tests/Tests.csproj
+    dotnet build -nologo -v q -c Release example/Example.csproj
 }
 
 run32() {
