@@ -100,11 +100,16 @@ static int input_entry(const char *name, const char **value)
     return 0;
 }
 
+static int held_name(const char *name)
+{
+    const char *value;
+    return input_entry(name, &value) && !value;
+}
+
 static int held(const uint16_t *name)
 {
     char *text = u16_to_utf8(name);
-    const char *value;
-    int result = input_entry(text, &value) && !value;
+    int result = held_name(text);
     free(text);
     return result;
 }
@@ -129,9 +134,8 @@ EXPORT float Input_CUSTOM_GetAxis(const uint16_t *name)
 EXPORT int Input_CUSTOM_GetMouseButton(int button)
 {
     char name[32];
-    const char *value;
     snprintf(name, sizeof name, "mouse%d", button);
-    return input_entry(name, &value) && !value;
+    return held_name(name);
 }
 
 EXPORT int Input_Get_Custom_PropTouchCount(void)

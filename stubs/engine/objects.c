@@ -95,18 +95,16 @@ EXPORT void Object_CUSTOM_DestroyImmediate(EngineObject *self, int allowDestroyi
     (void)allowDestroyingAssets;
     if (!self)
         return;
-    for (EngineObject **link = &live; *link;) {
-        EngineObject *object = *link;
-        if (object == self) {
-            *link = object->next;
-        } else if (object->gameObject == self) {
-            object->gameObject = NULL;
+    for (EngineObject *object = live, *next; object; object = next) {
+        next = object->next;
+        if (object->gameObject == self)
             Object_CUSTOM_DestroyImmediate(object, 0);
-            link = &live;
-        } else {
-            link = &object->next;
-        }
     }
+    for (EngineObject **link = &live; *link; link = &(*link)->next)
+        if (*link == self) {
+            *link = self->next;
+            break;
+        }
     set_cached_ptr(mono_gchandle_get_target(self->handle), 0);
     mono_gchandle_free(self->handle);
     replace_handle(&self->vertices, 0);

@@ -103,41 +103,48 @@ static void load(void)
     fclose(file);
 }
 
-static Pref *get(const uint16_t *key, int type)
+static Pref **lookup(const uint16_t *key)
 {
     if (!key)
         return NULL;
     load();
-    Pref *pref = *find(key);
-    return pref && pref->type == type ? pref : NULL;
+    return find(key);
+}
+
+static Pref *get(const uint16_t *key, int type)
+{
+    Pref **link = lookup(key);
+    return link && *link && (*link)->type == type ? *link : NULL;
+}
+
+static Pref *set(const uint16_t *key, int type)
+{
+    return lookup(key) ? pref_for(key, type) : NULL;
 }
 
 EXPORT int PlayerPrefs_CUSTOM_TrySetInt(const uint16_t *key, int value)
 {
-    if (!key)
-        return 0;
-    load();
-    pref_for(key, PREF_INT)->intValue = value;
-    return 1;
+    Pref *pref = set(key, PREF_INT);
+    if (pref)
+        pref->intValue = value;
+    return pref != NULL;
 }
 
 EXPORT int PlayerPrefs_CUSTOM_TrySetFloat(const uint16_t *key, float value)
 {
-    if (!key)
-        return 0;
-    load();
-    pref_for(key, PREF_FLOAT)->floatValue = value;
-    return 1;
+    Pref *pref = set(key, PREF_FLOAT);
+    if (pref)
+        pref->floatValue = value;
+    return pref != NULL;
 }
 
 EXPORT int PlayerPrefs_CUSTOM_TrySetSetString(const uint16_t *key, const uint16_t *value)
 {
-    if (!key)
-        return 0;
-    load();
     static const uint16_t empty[1];
-    pref_for(key, PREF_STRING)->stringValue = u16dup(value ? value : empty);
-    return 1;
+    Pref *pref = set(key, PREF_STRING);
+    if (pref)
+        pref->stringValue = u16dup(value ? value : empty);
+    return pref != NULL;
 }
 
 EXPORT int PlayerPrefs_CUSTOM_GetInt(const uint16_t *key, int defaultValue)
@@ -160,19 +167,14 @@ EXPORT uint16_t *PlayerPrefs_CUSTOM_GetString(const uint16_t *key, const uint16_
 
 EXPORT int PlayerPrefs_CUSTOM_HasKey(const uint16_t *key)
 {
-    if (!key)
-        return 0;
-    load();
-    return *find(key) != NULL;
+    Pref **link = lookup(key);
+    return link && *link;
 }
 
 EXPORT void PlayerPrefs_CUSTOM_DeleteKey(const uint16_t *key)
 {
-    if (!key)
-        return;
-    load();
-    Pref **link = find(key);
-    if (*link)
+    Pref **link = lookup(key);
+    if (link && *link)
         delete_pref(link);
 }
 
