@@ -486,7 +486,7 @@ namespace JalriLin
 			PInvokeCalls.Cloth_Set_Custom_PropEnabled (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
 		}
 
-		public static void Cloth_Set_Custom_PropSolverFrequency (Object self, Boolean paramValue)
+		public static void Cloth_Set_Custom_PropSolverFrequency (Object self, Single paramValue)
 		{
 			PInvokeCalls.Cloth_Set_Custom_PropSolverFrequency (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
 		}

@@ -1683,7 +1683,7 @@ namespace JalriLin
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern float Cloth_Get_Custom_PropSleepThreshold(IntPtr self);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
-            public static extern bool Cloth_Get_Custom_PropSolverFrequency(IntPtr self);
+            public static extern float Cloth_Get_Custom_PropSolverFrequency(IntPtr self);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern IntPtr Cloth_Get_Custom_PropSphereColliders(IntPtr self);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
@@ -1719,7 +1719,7 @@ namespace JalriLin
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern void Cloth_Set_Custom_PropSleepThreshold(IntPtr self, float paramValue);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
-            public static extern void Cloth_Set_Custom_PropSolverFrequency(IntPtr self, bool paramValue);
+            public static extern void Cloth_Set_Custom_PropSolverFrequency(IntPtr self, float paramValue);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern void Cloth_Set_Custom_PropSphereColliders(IntPtr self, IntPtr paramValue);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]

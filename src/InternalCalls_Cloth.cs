@@ -26,10 +26,10 @@ return ret;
 
 }
 /// <summary>
-/// Returned as bool exactly as the native side gives it; null is sent as handle 0.
+/// Returned as the native side's float rate; null is sent as handle 0.
 /// </summary>
-public static bool Cloth_Get_Custom_PropSolverFrequency(object self) {
-bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropSolverFrequency(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+public static float Cloth_Get_Custom_PropSolverFrequency(object self) {
+float ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropSolverFrequency(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
