@@ -34,7 +34,7 @@ namespace JalriLin
         {
             // AnimationCurve has no cached engine pointer. It is wrapped in a GC handle that lives
             // only for the length of this call.
-            long handlePtr = (long)GCHandledObjects.ObjectToGCHandle(self);
+            long handlePtr = GCHandledObjects.ObjectToGCHandle(self);
             var retVal = PInvokeCalls.AnimationCurve_CUSTOM_Evaluate(handlePtr, time);
             // The result is stored before the handle is freed. Native code must not keep the
             // handle past the return, because it is invalid once freed.
@@ -44,7 +44,7 @@ namespace JalriLin
         
         public unsafe static int AnimationCurve_CUSTOM_AddKey(object self, float time, float paramValue)
         {
-            long handlePtr = (long)GCHandledObjects.ObjectToGCHandle(self);
+            long handlePtr = GCHandledObjects.ObjectToGCHandle(self);
             var retVal = PInvokeCalls.AnimationCurve_CUSTOM_AddKey(handlePtr, time, paramValue);
             GCHandledObjects.FreeGCHandledObject(handlePtr);
             return retVal;
@@ -52,7 +52,7 @@ namespace JalriLin
         
         public unsafe static int AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(object self, int index, int key)
         {
-            long handlePtr = (long)GCHandledObjects.ObjectToGCHandle(self);
+            long handlePtr = GCHandledObjects.ObjectToGCHandle(self);
             var retVal = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(handlePtr, index, key);
             GCHandledObjects.FreeGCHandledObject(handlePtr);
             return retVal;
@@ -93,7 +93,7 @@ namespace JalriLin
         {
             // AnimationState is passed through a temporary handle, while mix is an engine object
             // sent by its cached pointer.
-            long handlePtr = (long)GCHandledObjects.ObjectToGCHandle(self);
+            long handlePtr = GCHandledObjects.ObjectToGCHandle(self);
             PInvokeCalls.AnimationState_CUSTOM_AddMixingTransformIntern(handlePtr, mix == null ? 0 : ((UnityEngine.Object)mix).m_CachedPtr, recursive);
             GCHandledObjects.FreeGCHandledObject(handlePtr);
         }
@@ -202,7 +202,7 @@ namespace JalriLin
             {
                 // Self is passed as a temporary GC handle, while font is passed as its cached
                 // engine pointer, so each argument follows how its type is held.
-                long handlePtr = (long)GCHandledObjects.ObjectToGCHandle(self);
+                long handlePtr = GCHandledObjects.ObjectToGCHandle(self);
                 var retVal = PInvokeCalls.TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(handlePtr, (int)pStr, font == null ? 0 : ((UnityEngine.Object)font).m_CachedPtr, color, fontSize, lineSpacing, style, richText, resizeTextForBestFit, resizeTextMinSize, resizeTextMaxSize, verticalOverFlow, horizontalOverflow, updateBounds, anchor, extentsX, extentsY, pivotX, pivotY, generateOutOfBounds);
                 // The handle is freed inside the fixed block, after the call, so the pinned string
                 // and the handle both cover the whole native call.

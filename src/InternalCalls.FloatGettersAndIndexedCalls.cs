@@ -13,14 +13,14 @@ namespace JalriLin
 		{
 			// The character info value is passed through ArrayToGCHandle, so it must be an array
 			// or null. This method does not free that handle.
-			PInvokeCalls.Font_Set_Custom_PropCharacterInfo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(paramValue));
+			PInvokeCalls.Font_Set_Custom_PropCharacterInfo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(paramValue));
 		}
 
 		public static void Mesh_CUSTOM_SetTriangles(object self, object triangles, int submesh)
 		{
 			// The triangles array goes over as a handle, and submesh is passed through unchanged
 			// for the native side to interpret.
-			PInvokeCalls.Mesh_CUSTOM_SetTriangles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(triangles), submesh);
+			PInvokeCalls.Mesh_CUSTOM_SetTriangles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(triangles), submesh);
 		}
 
 		public static void Graphics_CUSTOM_DrawProceduralIndirect(int topology, object bufferWithArgs, int argsOffset)
@@ -38,12 +38,12 @@ namespace JalriLin
 		{
 			// Only the pixel array is wrapped in a handle. The texture itself travels as its
 			// cached native pointer, or 0 when self is null.
-			PInvokeCalls.Texture2D_CUSTOM_SetAllPixels32(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), miplevel);
+			PInvokeCalls.Texture2D_CUSTOM_SetAllPixels32(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), miplevel);
 		}
 
 		public static void Texture3D_CUSTOM_SetPixels(object self, object colors, int miplevel)
 		{
-			PInvokeCalls.Texture3D_CUSTOM_SetPixels(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), miplevel);
+			PInvokeCalls.Texture3D_CUSTOM_SetPixels(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), miplevel);
 		}
 
 		public static void GUI_CUSTOM_INTERNAL_CALL_DoLabel(int position, object content, int style)
@@ -68,36 +68,36 @@ namespace JalriLin
 		{
 			// The color array travels as a handle that this method never frees. Depth goes over as
 			// a plain int.
-			PInvokeCalls.Camera_CUSTOM_SetTargetBuffersMRTImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(color), depth);
+			PInvokeCalls.Camera_CUSTOM_SetTargetBuffersMRTImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(color), depth);
 		}
 
 		public static void ParticleSystem_CUSTOM_SetParticles(object self, object particles, int size)
 		{
 			// Size is passed separately from the array handle, so the native side gets the count
 			// from here rather than from the array.
-			PInvokeCalls.ParticleSystem_CUSTOM_SetParticles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(particles), size);
+			PInvokeCalls.ParticleSystem_CUSTOM_SetParticles(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(particles), size);
 		}
 
 		public static void AudioSource_CUSTOM_GetOutputDataHelper(object self, object samples, int channel)
 		{
 			// The samples array goes over as a handle so the native side can reach it. The handle
 			// is not freed here.
-			PInvokeCalls.AudioSource_CUSTOM_GetOutputDataHelper(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(samples), channel);
+			PInvokeCalls.AudioSource_CUSTOM_GetOutputDataHelper(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(samples), channel);
 		}
 
 		public static void CanvasRenderer_CUSTOM_SetVerticesInternalArray(object self, object vertices, int size)
 		{
-			PInvokeCalls.CanvasRenderer_CUSTOM_SetVerticesInternalArray(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(vertices), size);
+			PInvokeCalls.CanvasRenderer_CUSTOM_SetVerticesInternalArray(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(vertices), size);
 		}
 
 		public static void Mesh_CUSTOM_SetIndices(object self, object indices, int topology, int submesh)
 		{
-			PInvokeCalls.Mesh_CUSTOM_SetIndices(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(indices), topology, submesh);
+			PInvokeCalls.Mesh_CUSTOM_SetIndices(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(indices), topology, submesh);
 		}
 
 		public static void Cubemap_CUSTOM_SetPixels(object self, object colors, int face, int miplevel)
 		{
-			PInvokeCalls.Cubemap_CUSTOM_SetPixels(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), face, miplevel);
+			PInvokeCalls.Cubemap_CUSTOM_SetPixels(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(colors), face, miplevel);
 		}
 
 		public static void GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(int target, object content, int minWidth, int maxWidth)
@@ -111,14 +111,14 @@ namespace JalriLin
 
 		public static void AudioSource_CUSTOM_GetSpectrumDataHelper(object self, object samples, int channel, int window)
 		{
-			PInvokeCalls.AudioSource_CUSTOM_GetSpectrumDataHelper(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(samples), channel, window);
+			PInvokeCalls.AudioSource_CUSTOM_GetSpectrumDataHelper(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(samples), channel, window);
 		}
 
 		public static int Mesh_CUSTOM_GetTopology(object self, int submesh)
 		{
 			// A null self becomes pointer 0. What the native side does with 0 is decided there,
 			// not here.
-			int result = PInvokeCalls.Mesh_CUSTOM_GetTopology(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, submesh);
+			int result = PInvokeCalls.Mesh_CUSTOM_GetTopology(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, submesh);
 			return result;
 		}
 
@@ -133,7 +133,7 @@ namespace JalriLin
 				{
 					// The char pointer is cast to int to fit the native signature. It must not be
 					// kept past this call.
-					int result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)blendShapeName_ptr);
+					int result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)blendShapeName_ptr);
 					return result;
 				}
 			}
@@ -143,7 +143,7 @@ namespace JalriLin
 		{
 			// Both the probe and the target texture turn into cached pointers, and either one
 			// becomes 0 when null.
-			int result = PInvokeCalls.ReflectionProbe_CUSTOM_RenderProbe(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, targetTexture != null ? ((UnityEngine.Object)targetTexture).m_CachedPtr : (int)0);
+			int result = PInvokeCalls.ReflectionProbe_CUSTOM_RenderProbe(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, targetTexture != null ? ((UnityEngine.Object)targetTexture).m_CachedPtr : 0);
 			return result;
 		}
 
@@ -159,7 +159,7 @@ namespace JalriLin
 			{
 				fixed (char* name_ptr = name)
 				{
-					int result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)name_ptr);
+					int result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
 					return result;
 				}
 			}
@@ -202,7 +202,7 @@ namespace JalriLin
 		public static int CharacterController_CUSTOM_INTERNAL_CALL_Move(object self, int motion)
 		{
 			// Motion arrives already as an int and is forwarded without any conversion.
-			int result = PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_Move(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, motion);
+			int result = PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_Move(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, motion);
 			return result;
 		}
 
@@ -212,7 +212,7 @@ namespace JalriLin
 			{
 				fixed (char* layerName_ptr = layerName)
 				{
-					int result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)layerName_ptr);
+					int result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)layerName_ptr);
 					return result;
 				}
 			}
@@ -224,7 +224,7 @@ namespace JalriLin
 			{
 				fixed (char* name_ptr = name)
 				{
-					int result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)name_ptr);
+					int result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
 					return result;
 				}
 			}
@@ -232,7 +232,7 @@ namespace JalriLin
 
 		public static int Animator_CUSTOM_GetIntegerID(object self, int id)
 		{
-			int result = PInvokeCalls.Animator_CUSTOM_GetIntegerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, id);
+			int result = PInvokeCalls.Animator_CUSTOM_GetIntegerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id);
 			return result;
 		}
 
@@ -244,20 +244,20 @@ namespace JalriLin
 
 		public static int TerrainData_CUSTOM_GetAdjustedSize(object self, int size)
 		{
-			int result = PInvokeCalls.TerrainData_CUSTOM_GetAdjustedSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, size);
+			int result = PInvokeCalls.TerrainData_CUSTOM_GetAdjustedSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, size);
 			return result;
 		}
 
 		public static void Mesh_CUSTOM_CombineMeshes(object self, object combine, bool mergeSubMeshes, bool useMatrices)
 		{
 			// The combine array goes over as a handle. The two bools are forwarded as they are.
-			PInvokeCalls.Mesh_CUSTOM_CombineMeshes(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(combine), mergeSubMeshes, useMatrices);
+			PInvokeCalls.Mesh_CUSTOM_CombineMeshes(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, WinRTBridge.GCHandledObjects.ArrayToGCHandle(combine), mergeSubMeshes, useMatrices);
 		}
 
 		public static object Mesh_CUSTOM_GetBlendShapeName(object self, int index)
 		{
 			// The native side may return null, for example for an index with no name.
-			object result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeName(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, index);
+			object result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeName(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index);
 			// A null result becomes "", so callers always get a string and never null.
 			return result ?? "";
 		}
@@ -279,20 +279,20 @@ namespace JalriLin
 		public static object Animator_CUSTOM_GetLayerName(object self, int layerIndex)
 		{
 			// A null layer name from the native side becomes "" rather than null.
-			object result = PInvokeCalls.Animator_CUSTOM_GetLayerName(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, layerIndex);
+			object result = PInvokeCalls.Animator_CUSTOM_GetLayerName(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex);
 			return result ?? "";
 		}
 
 		public static object Animator_CUSTOM_ResolveHash(object self, int hash)
 		{
 			// An unknown hash may come back as null, and it is returned as "".
-			object result = PInvokeCalls.Animator_CUSTOM_ResolveHash(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, hash);
+			object result = PInvokeCalls.Animator_CUSTOM_ResolveHash(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, hash);
 			return result ?? "";
 		}
 
 		public static float SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(object self, int index)
 		{
-			float result = PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, index);
+			float result = PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index);
 			return result;
 		}
 
@@ -304,43 +304,43 @@ namespace JalriLin
 
 		public static float Material_CUSTOM_GetFloat(object self, int nameID)
 		{
-			float result = PInvokeCalls.Material_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, nameID);
+			float result = PInvokeCalls.Material_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, nameID);
 			return result;
 		}
 
 		public static float NavMeshAgent_CUSTOM_GetLayerCost(object self, int layer)
 		{
-			float result = PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, layer);
+			float result = PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layer);
 			return result;
 		}
 
 		public static float NavMeshAgent_CUSTOM_GetAreaCost(object self, int areaIndex)
 		{
-			float result = PInvokeCalls.NavMeshAgent_CUSTOM_GetAreaCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, areaIndex);
+			float result = PInvokeCalls.NavMeshAgent_CUSTOM_GetAreaCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, areaIndex);
 			return result;
 		}
 
 		public static float Animator_CUSTOM_GetIKPositionWeightInternal(object self, int goal)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetIKPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, goal);
+			float result = PInvokeCalls.Animator_CUSTOM_GetIKPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal);
 			return result;
 		}
 
 		public static float Animator_CUSTOM_GetIKRotationWeightInternal(object self, int goal)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetIKRotationWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, goal);
+			float result = PInvokeCalls.Animator_CUSTOM_GetIKRotationWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal);
 			return result;
 		}
 
 		public static float Animator_CUSTOM_GetHintWeightPositionInternal(object self, int hint)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetHintWeightPositionInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, hint);
+			float result = PInvokeCalls.Animator_CUSTOM_GetHintWeightPositionInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, hint);
 			return result;
 		}
 
 		public static float Animator_CUSTOM_GetLayerWeight(object self, int layerIndex)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, layerIndex);
+			float result = PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex);
 			return result;
 		}
 
@@ -352,7 +352,7 @@ namespace JalriLin
 				{
 					// The name is pinned only while the native lookup runs, and the float is
 					// copied out before the block ends.
-					float result = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)name_ptr);
+					float result = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
 					return result;
 				}
 			}
@@ -360,30 +360,30 @@ namespace JalriLin
 
 		public static float Animator_CUSTOM_GetFloatID(object self, int id)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetFloatID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, id);
+			float result = PInvokeCalls.Animator_CUSTOM_GetFloatID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id);
 			return result;
 		}
 
 		public static float Avatar_CUSTOM_GetAxisLength(object self, int humanId)
 		{
-			float result = PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, humanId);
+			float result = PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, humanId);
 			return result;
 		}
 
 		public static float Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(object self, int worldPosition)
 		{
-			float result = PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, worldPosition);
+			float result = PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, worldPosition);
 			return result;
 		}
 
 		public static void SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(object self, int index, float paramValue)
 		{
-			PInvokeCalls.SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, index, paramValue);
+			PInvokeCalls.SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index, paramValue);
 		}
 
 		public static void Material_CUSTOM_SetFloat(object self, int nameID, float paramValue)
 		{
-			PInvokeCalls.Material_CUSTOM_SetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, nameID, paramValue);
+			PInvokeCalls.Material_CUSTOM_SetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, nameID, paramValue);
 		}
 
 		public static void ComputeShader_CUSTOM_SetFloat(object self, string name, float val)
@@ -394,7 +394,7 @@ namespace JalriLin
 				{
 					// The name must stay pinned until the native setter returns, which is why the
 					// call sits inside the fixed block.
-					PInvokeCalls.ComputeShader_CUSTOM_SetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)name_ptr, val);
+					PInvokeCalls.ComputeShader_CUSTOM_SetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr, val);
 				}
 			}
 		}
@@ -408,72 +408,72 @@ namespace JalriLin
 					// The method name is pinned only for this call. If the native side scheduled
 					// the invoke by keeping the pointer, the address would be stale once this
 					// returns.
-					PInvokeCalls.MonoBehaviour_CUSTOM_Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)methodName_ptr, time);
+					PInvokeCalls.MonoBehaviour_CUSTOM_Invoke(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_ptr, time);
 				}
 			}
 		}
 
 		public static void Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(object self, int axis, float angle)
 		{
-			PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, axis, angle);
+			PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, axis, angle);
 		}
 
 		public static void Transform_CUSTOM_INTERNAL_CALL_RotateAround(object self, int axis, float angle)
 		{
-			PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAround(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, axis, angle);
+			PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAround(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, axis, angle);
 		}
 
 		public static void Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(object self, int axis, float angle)
 		{
-			PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, axis, angle);
+			PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, axis, angle);
 		}
 
 		public static void NavMeshAgent_CUSTOM_SetLayerCost(object self, int layer, float cost)
 		{
-			PInvokeCalls.NavMeshAgent_CUSTOM_SetLayerCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, layer, cost);
+			PInvokeCalls.NavMeshAgent_CUSTOM_SetLayerCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layer, cost);
 		}
 
 		public static void NavMeshAgent_CUSTOM_SetAreaCost(object self, int areaIndex, float areaCost)
 		{
-			PInvokeCalls.NavMeshAgent_CUSTOM_SetAreaCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, areaIndex, areaCost);
+			PInvokeCalls.NavMeshAgent_CUSTOM_SetAreaCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, areaIndex, areaCost);
 		}
 
 		public static void AudioSource_CUSTOM_PlayOneShot(object self, object clip, float volumeScale)
 		{
 			// The clip goes over as its cached pointer, or 0 when null. No handle is made, because
 			// it is an engine object.
-			PInvokeCalls.AudioSource_CUSTOM_PlayOneShot(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : (int)0, volumeScale);
+			PInvokeCalls.AudioSource_CUSTOM_PlayOneShot(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, clip != null ? ((UnityEngine.Object)clip).m_CachedPtr : 0, volumeScale);
 		}
 
 		public static void AnimationClip_CUSTOM_SampleAnimation(object self, object go, float time)
 		{
 			// The GameObject to sample into goes over as a cached pointer, with 0 for null.
-			PInvokeCalls.AnimationClip_CUSTOM_SampleAnimation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, go != null ? ((UnityEngine.Object)go).m_CachedPtr : (int)0, time);
+			PInvokeCalls.AnimationClip_CUSTOM_SampleAnimation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0, time);
 		}
 
 		public static void Animator_CUSTOM_SetIKPositionWeightInternal(object self, int goal, float paramValue)
 		{
-			PInvokeCalls.Animator_CUSTOM_SetIKPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, goal, paramValue);
+			PInvokeCalls.Animator_CUSTOM_SetIKPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal, paramValue);
 		}
 
 		public static void Animator_CUSTOM_SetIKRotationWeightInternal(object self, int goal, float paramValue)
 		{
-			PInvokeCalls.Animator_CUSTOM_SetIKRotationWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, goal, paramValue);
+			PInvokeCalls.Animator_CUSTOM_SetIKRotationWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal, paramValue);
 		}
 
 		public static void Animator_CUSTOM_SetIKHintPositionWeightInternal(object self, int hint, float paramValue)
 		{
-			PInvokeCalls.Animator_CUSTOM_SetIKHintPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, hint, paramValue);
+			PInvokeCalls.Animator_CUSTOM_SetIKHintPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, hint, paramValue);
 		}
 
 		public static void Animator_CUSTOM_SetLayerWeight(object self, int layerIndex, float weight)
 		{
-			PInvokeCalls.Animator_CUSTOM_SetLayerWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, layerIndex, weight);
+			PInvokeCalls.Animator_CUSTOM_SetLayerWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex, weight);
 		}
 
 		public static void Animator_CUSTOM_SetTarget(object self, int targetIndex, float targetNormalizedTime)
 		{
-			PInvokeCalls.Animator_CUSTOM_SetTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, targetIndex, targetNormalizedTime);
+			PInvokeCalls.Animator_CUSTOM_SetTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, targetIndex, targetNormalizedTime);
 		}
 
 		public static void Animator_CUSTOM_SetFloatString(object self, string name, float paramValue)
@@ -484,114 +484,114 @@ namespace JalriLin
 				{
 					// The name is pinned for the setter call only. The value is passed as a plain
 					// float.
-					PInvokeCalls.Animator_CUSTOM_SetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, (int)name_ptr, paramValue);
+					PInvokeCalls.Animator_CUSTOM_SetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr, paramValue);
 				}
 			}
 		}
 
 		public static void Animator_CUSTOM_SetFloatID(object self, int id, float paramValue)
 		{
-			PInvokeCalls.Animator_CUSTOM_SetFloatID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, id, paramValue);
+			PInvokeCalls.Animator_CUSTOM_SetFloatID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id, paramValue);
 		}
 
 		public static void Avatar_CUSTOM_SetParameter(object self, int parameterId, float paramValue)
 		{
-			PInvokeCalls.Avatar_CUSTOM_SetParameter(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0, parameterId, paramValue);
+			PInvokeCalls.Avatar_CUSTOM_SetParameter(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, parameterId, paramValue);
 		}
 
 		public static float LensFlare_Get_Custom_PropBrightness(object self)
 		{
-			float result = PInvokeCalls.LensFlare_Get_Custom_PropBrightness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.LensFlare_Get_Custom_PropBrightness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float LensFlare_Get_Custom_PropFadeSpeed(object self)
 		{
-			float result = PInvokeCalls.LensFlare_Get_Custom_PropFadeSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.LensFlare_Get_Custom_PropFadeSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Projector_Get_Custom_PropNearClipPlane(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Projector_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Projector_Get_Custom_PropFarClipPlane(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Projector_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Projector_Get_Custom_PropFieldOfView(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Projector_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Projector_Get_Custom_PropAspectRatio(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropAspectRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Projector_Get_Custom_PropAspectRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Projector_Get_Custom_PropOrthographicSize(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Projector_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float TrailRenderer_Get_Custom_PropTime(object self)
 		{
-			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float TrailRenderer_Get_Custom_PropStartWidth(object self)
 		{
-			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropStartWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropStartWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float TrailRenderer_Get_Custom_PropEndWidth(object self)
 		{
-			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropEndWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropEndWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Texture_Get_Custom_PropMipMapBias(object self)
 		{
-			float result = PInvokeCalls.Texture_Get_Custom_PropMipMapBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Texture_Get_Custom_PropMipMapBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropNearClipPlane(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropFarClipPlane(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropShadowDistance(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropShadowDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropShadowDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropIntensity(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float LODGroup_Get_Custom_PropSize(object self)
 		{
-			float result = PInvokeCalls.LODGroup_Get_Custom_PropSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.LODGroup_Get_Custom_PropSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
@@ -604,7 +604,7 @@ namespace JalriLin
 
 		public static float Sprite_Get_Custom_PropPixelsPerUnit(object self)
 		{
-			float result = PInvokeCalls.Sprite_Get_Custom_PropPixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Sprite_Get_Custom_PropPixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
@@ -630,49 +630,49 @@ namespace JalriLin
 
 		public static float Camera_Get_Custom_PropFieldOfView(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropNearClipPlane(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropFarClipPlane(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropOrthographicSize(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropDepth(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropAspect(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropAspect(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropAspect(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropStereoSeparation(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropStereoSeparation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropStereoSeparation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Camera_Get_Custom_PropStereoConvergence(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropStereoConvergence(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Camera_Get_Custom_PropStereoConvergence(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
@@ -712,43 +712,43 @@ namespace JalriLin
 
 		public static float Light_Get_Custom_PropIntensity(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Light_Get_Custom_PropBounceIntensity(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropBounceIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropBounceIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Light_Get_Custom_PropShadowStrength(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowStrength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropShadowStrength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Light_Get_Custom_PropShadowBias(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropShadowBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Light_Get_Custom_PropShadowNormalBias(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowNormalBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropShadowNormalBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Light_Get_Custom_PropShadowSoftness(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowSoftness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropShadowSoftness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 
 		public static float Light_Get_Custom_PropShadowSoftnessFade(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowSoftnessFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (int)0);
+			float result = PInvokeCalls.Light_Get_Custom_PropShadowSoftnessFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 			return result;
 		}
 	}

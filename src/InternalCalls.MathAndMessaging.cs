@@ -136,7 +136,7 @@ namespace JalriLin
             // A null mesh or material is sent as 0. A non-null one that is not a
             // UnityEngine.Object throws InvalidCastException at the cast, before the native call
             // is made.
-            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawMesh(selfGCHandle, mesh == null ? (int)0 : ((UnityEngine.Object)mesh).m_CachedPtr, matrix, material == null ? (int)0 : ((UnityEngine.Object)material).m_CachedPtr, submeshIndex, shaderPass, propertiesGCHandle);
+            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawMesh(selfGCHandle, mesh == null ? 0 : ((UnityEngine.Object)mesh).m_CachedPtr, matrix, material == null ? 0 : ((UnityEngine.Object)material).m_CachedPtr, submeshIndex, shaderPass, propertiesGCHandle);
             GCHandledObjects.FreeGCHandledObject(selfGCHandle);
             GCHandledObjects.FreeGCHandledObject(propertiesGCHandle);
         }
@@ -144,21 +144,21 @@ namespace JalriLin
         public static void CommandBuffer_CUSTOM_DrawRenderer(object self, object renderer, object material, int submeshIndex, int shaderPass)
         {
             long selfGCHandle = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_DrawRenderer(selfGCHandle, renderer == null ? (int)0 : ((UnityEngine.Object)renderer).m_CachedPtr, material == null ? (int)0 : ((UnityEngine.Object)material).m_CachedPtr, submeshIndex, shaderPass);
+            PInvokeCalls.CommandBuffer_CUSTOM_DrawRenderer(selfGCHandle, renderer == null ? 0 : ((UnityEngine.Object)renderer).m_CachedPtr, material == null ? 0 : ((UnityEngine.Object)material).m_CachedPtr, submeshIndex, shaderPass);
             GCHandledObjects.FreeGCHandledObject(selfGCHandle);
         }
 
         public static void CommandBuffer_CUSTOM_Blit_Texture(object self, object source, int dest, object mat, int pass)
         {
             long selfGCHandle = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Texture(selfGCHandle, source == null ? (int)0 : ((UnityEngine.Object)source).m_CachedPtr, dest, mat == null ? (int)0 : ((UnityEngine.Object)mat).m_CachedPtr, pass);
+            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Texture(selfGCHandle, source == null ? 0 : ((UnityEngine.Object)source).m_CachedPtr, dest, mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr, pass);
             GCHandledObjects.FreeGCHandledObject(selfGCHandle);
         }
 
         public static void CommandBuffer_CUSTOM_Blit_Identifier(object self, int source, int dest, object mat, int pass)
         {
             long selfGCHandle = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Identifier(selfGCHandle, source, dest, mat == null ? (int)0 : ((UnityEngine.Object)mat).m_CachedPtr, pass);
+            PInvokeCalls.CommandBuffer_CUSTOM_Blit_Identifier(selfGCHandle, source, dest, mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr, pass);
             GCHandledObjects.FreeGCHandledObject(selfGCHandle);
         }
 
@@ -254,7 +254,7 @@ namespace JalriLin
                 // The ?? turns a null native result into String.Empty, so this method never
                 // returns null. Both strings are pinned in one statement, and each may
                 // independently arrive as a null pointer.
-                object result = PInvokeCalls.Material_CUSTOM_GetTag(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)tag_char, searchFallbacks, (int)defaultValue_char) ?? String.Empty;
+                object result = PInvokeCalls.Material_CUSTOM_GetTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)tag_char, searchFallbacks, (int)defaultValue_char) ?? String.Empty;
                 return result;
             }
         }
@@ -265,12 +265,12 @@ namespace JalriLin
         /// </summary>
         public static void Material_CUSTOM_Lerp(object self, object start, object end, float t)
         {
-            PInvokeCalls.Material_CUSTOM_Lerp(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, start == null ? (int)0 : ((UnityEngine.Object)start).m_CachedPtr, end == null ? (int)0 : ((UnityEngine.Object)end).m_CachedPtr, t);
+            PInvokeCalls.Material_CUSTOM_Lerp(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, start == null ? 0 : ((UnityEngine.Object)start).m_CachedPtr, end == null ? 0 : ((UnityEngine.Object)end).m_CachedPtr, t);
         }
 
         public static void Animator_CUSTOM_Play(object self, int stateNameHash, int layer, float normalizedTime)
         {
-            PInvokeCalls.Animator_CUSTOM_Play(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, stateNameHash, layer, normalizedTime);
+            PInvokeCalls.Animator_CUSTOM_Play(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, stateNameHash, layer, normalizedTime);
         }
 
         /// <summary>
@@ -279,19 +279,19 @@ namespace JalriLin
         /// </summary>
         public static bool ShaderVariantCollection_CUSTOM_AddInternal(object self, object shader, int passType, object keywords)
         {
-            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? (int)0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
+            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
             return result;
         }
 
         public static bool ShaderVariantCollection_CUSTOM_RemoveInternal(object self, object shader, int passType, object keywords)
         {
-            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? (int)0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
+            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
             return result;
         }
 
         public static bool ShaderVariantCollection_CUSTOM_ContainsInternal(object self, object shader, int passType, object keywords)
         {
-            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? (int)0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
+            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
             return result;
         }
 
@@ -312,7 +312,7 @@ namespace JalriLin
         /// </summary>
         public static object Sprite_CUSTOM_INTERNAL_CALL_Create(object texture, int rect, int pivot, float pixelsPerUnit, uint extrude, int meshType, int border)
         {
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture == null ? (int)0 : ((UnityEngine.Object)texture).m_CachedPtr, rect, pivot, pixelsPerUnit, extrude, meshType, border));
+            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture == null ? 0 : ((UnityEngine.Object)texture).m_CachedPtr, rect, pivot, pixelsPerUnit, extrude, meshType, border));
             return result;
         }
 
@@ -321,7 +321,7 @@ namespace JalriLin
         /// </summary>
         public static void Sprite_CUSTOM_OverrideGeometry(object self, object vertices, object triangles)
         {
-            PInvokeCalls.Sprite_CUSTOM_OverrideGeometry(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(vertices), GCHandledObjects.ArrayToGCHandle(triangles));
+            PInvokeCalls.Sprite_CUSTOM_OverrideGeometry(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(vertices), GCHandledObjects.ArrayToGCHandle(triangles));
         }
 
         /// <summary>
@@ -447,13 +447,13 @@ namespace JalriLin
         /// </summary>
         public static object Camera_CUSTOM_INTERNAL_CALL_RaycastTry(object self, int ray, float distance, int layerMask)
         {
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
+            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
             return result;
         }
 
         public static object Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(object self, int ray, float distance, int layerMask)
         {
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
+            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
             return result;
         }
 
@@ -492,7 +492,7 @@ namespace JalriLin
         {
             fixed (char* methodName_char = methodName)
             {
-                PInvokeCalls.MonoBehaviour_CUSTOM_InvokeRepeating(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, time, repeatRate);
+                PInvokeCalls.MonoBehaviour_CUSTOM_InvokeRepeating(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, time, repeatRate);
             }
         }
 
@@ -503,7 +503,7 @@ namespace JalriLin
         {
             fixed (char* animation_char = animation)
             {
-                PInvokeCalls.Animation_CUSTOM_Blend(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)animation_char, targetWeight, fadeLength);
+                PInvokeCalls.Animation_CUSTOM_Blend(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)animation_char, targetWeight, fadeLength);
             }
         }
 
@@ -512,7 +512,7 @@ namespace JalriLin
         /// </summary>
         public static void Avatar_CUSTOM_SetMuscleMinMax(object self, int muscleId, float min, float max)
         {
-            PInvokeCalls.Avatar_CUSTOM_SetMuscleMinMax(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, muscleId, min, max);
+            PInvokeCalls.Avatar_CUSTOM_SetMuscleMinMax(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, muscleId, min, max);
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace JalriLin
         public static object MonoBehaviour_CUSTOM_StartCoroutine_Auto(object self, object routine)
         {
             long routineGCHandle = GCHandledObjects.ObjectToGCHandle(routine);
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine_Auto(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, routineGCHandle));
+            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine_Auto(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, routineGCHandle));
             GCHandledObjects.FreeGCHandledObject(routineGCHandle);
             return result;
         }
@@ -534,7 +534,7 @@ namespace JalriLin
         /// </summary>
         public static object WebCamTexture_CUSTOM_GetPixels32(object self, object colors)
         {
-            object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels32(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors)));
+            object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors)));
             return result;
         }
 
@@ -548,7 +548,7 @@ namespace JalriLin
             fixed (char* methodName_char = methodName)
             {
                 long paramValueGCHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
-                object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle));
+                object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle));
                 GCHandledObjects.FreeGCHandledObject(paramValueGCHandle);
                 return result;
             }
@@ -626,7 +626,7 @@ namespace JalriLin
                 // The argument handle is freed inside the fixed block, after native returns, so it
                 // lives exactly as long as the pinned method name.
                 long paramValueGCHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
-                PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
+                PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
                 GCHandledObjects.FreeGCHandledObject(paramValueGCHandle);
             }
         }
@@ -636,7 +636,7 @@ namespace JalriLin
             fixed (char* methodName_char = methodName)
             {
                 long paramValueGCHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
-                PInvokeCalls.Component_CUSTOM_SendMessage(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
+                PInvokeCalls.Component_CUSTOM_SendMessage(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
                 GCHandledObjects.FreeGCHandledObject(paramValueGCHandle);
             }
         }
@@ -646,7 +646,7 @@ namespace JalriLin
             fixed (char* methodName_char = methodName)
             {
                 long parameterGCHandle = GCHandledObjects.ObjectToGCHandle(parameter);
-                PInvokeCalls.Component_CUSTOM_BroadcastMessage(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, parameterGCHandle, options);
+                PInvokeCalls.Component_CUSTOM_BroadcastMessage(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, parameterGCHandle, options);
                 GCHandledObjects.FreeGCHandledObject(parameterGCHandle);
             }
         }
@@ -656,7 +656,7 @@ namespace JalriLin
             fixed (char* methodName_char = methodName)
             {
                 long paramValueGCHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
-                PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
+                PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
                 GCHandledObjects.FreeGCHandledObject(paramValueGCHandle);
             }
         }
@@ -666,7 +666,7 @@ namespace JalriLin
             fixed (char* methodName_char = methodName)
             {
                 long paramValueGCHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
-                PInvokeCalls.GameObject_CUSTOM_SendMessage(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
+                PInvokeCalls.GameObject_CUSTOM_SendMessage(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, paramValueGCHandle, options);
                 GCHandledObjects.FreeGCHandledObject(paramValueGCHandle);
             }
         }
@@ -676,7 +676,7 @@ namespace JalriLin
             fixed (char* methodName_char = methodName)
             {
                 long parameterGCHandle = GCHandledObjects.ObjectToGCHandle(parameter);
-                PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, parameterGCHandle, options);
+                PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName_char, parameterGCHandle, options);
                 GCHandledObjects.FreeGCHandledObject(parameterGCHandle);
             }
         }
@@ -691,7 +691,7 @@ namespace JalriLin
             // The returned array handle is unwrapped before resultList's handle is freed below.
             // The Type is reduced to an id by TypeInformation.GetTypeIdFromType, so native never
             // sees the Type object itself.
-            object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.GameObject_CUSTOM_GetComponentsInternal(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), useSearchTypeAsArrayReturnType, recursive, includeInactive, reverse, resultListGCHandle));
+            object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.GameObject_CUSTOM_GetComponentsInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), useSearchTypeAsArrayReturnType, recursive, includeInactive, reverse, resultListGCHandle));
             GCHandledObjects.FreeGCHandledObject(resultListGCHandle);
             return result;
         }
@@ -727,31 +727,31 @@ namespace JalriLin
         /// </summary>
         public static float SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
+            float result = PInvokeCalls.SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
             return result;
         }
 
         public static float DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
+            float result = PInvokeCalls.DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
             return result;
         }
 
         public static float HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
+            float result = PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
             return result;
         }
 
         public static float HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
+            float result = PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
             return result;
         }
 
         public static float SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(object self, float timeStep)
         {
-            float result = PInvokeCalls.SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
+            float result = PInvokeCalls.SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
             return result;
         }
     }

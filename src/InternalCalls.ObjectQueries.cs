@@ -8,11 +8,10 @@ namespace JalriLin
             // A null assignTerrain is sent as 0 rather than throwing. A non-null argument that is
             // not a UnityEngine.Object throws InvalidCastException before any native call happens.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .Terrain_CUSTOM_CreateTerrainGameObject(assignTerrain != null
                             ? ((global::UnityEngine.Object)assignTerrain).m_CachedPtr
-                            : 0)));
+                            : 0));
         }
 
         public static object
@@ -22,45 +21,40 @@ namespace JalriLin
             // becomes native pointer 0, and otherwise the object's m_CachedPtr is sent. The null
             // check is done here because reading m_CachedPtr through a null reference would throw.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .Tree_Get_Custom_PropData(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .Tree_Get_Custom_PropData(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
             GUIText_Get_Custom_PropMaterial(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .GUIText_Get_Custom_PropMaterial(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .GUIText_Get_Custom_PropMaterial(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
             GUIText_Get_Custom_PropFont(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .GUIText_Get_Custom_PropFont(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .GUIText_Get_Custom_PropFont(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
             TextMesh_Get_Custom_PropFont(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .TextMesh_Get_Custom_PropFont(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .TextMesh_Get_Custom_PropFont(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
             Font_Get_Custom_PropMaterial(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .Font_Get_Custom_PropMaterial(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .Font_Get_Custom_PropMaterial(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
@@ -70,9 +64,8 @@ namespace JalriLin
             // GCHandleToObject. Array-returning wrappers in this class use the pinned-array
             // conversion, and single-object wrappers use the plain one.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls
-                        .Font_Get_Custom_PropFontNames(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .Font_Get_Custom_PropFontNames(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
@@ -81,42 +74,38 @@ namespace JalriLin
             // The character info comes back as an array handle and is converted with the
             // pinned-array variant, like the font names above.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls
-                        .Font_Get_Custom_PropCharacterInfo(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0)));
+                        .Font_Get_Custom_PropCharacterInfo(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : 0));
         }
 
         public static object
             Canvas_Get_Custom_PropWorldCamera(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .Canvas_Get_Custom_PropWorldCamera(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0)));
+                            : 0));
         }
 
         public static object
             CanvasRenderer_CUSTOM_GetMaterial(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .CanvasRenderer_CUSTOM_GetMaterial(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0)));
+                            : 0));
         }
 
         public static object
             TerrainCollider_Get_Custom_PropTerrainData(object self)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .TerrainCollider_Get_Custom_PropTerrainData(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0)));
+                            : 0));
         }
 
         public static unsafe bool
@@ -597,11 +586,10 @@ namespace JalriLin
             // face and miplevel are forwarded unchanged, and the pixel data comes back as an array
             // handle.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Cubemap_CUSTOM_GetPixels(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, face, miplevel)));
+                            : 0, face, miplevel));
         }
 
         public static object
@@ -610,12 +598,11 @@ namespace JalriLin
             // pos and rot are forwarded unchanged. Only data is converted to a native pointer, and
             // a null data is sent as 0.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .Object_CUSTOM_INTERNAL_CALL_Internal_InstantiateSingle(data != null
                                 ? ((global::UnityEngine.Object)data).m_CachedPtr
                                 : 0, pos,
-                            rot)));
+                            rot));
         }
 
         public static object
@@ -624,12 +611,11 @@ namespace JalriLin
             // No string is involved, so no fixed block is needed. The type is still sent as a
             // bridge type id.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.AssetBundle_CUSTOM_LoadAll(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
                             : 0,
-                            WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
+                            WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         public static unsafe object
@@ -640,11 +626,10 @@ namespace JalriLin
                 // The dependency list comes back as an array handle, and the conversion happens
                 // inside the fixed block.
                 return
-                    ((object)
                         WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                             .PInvokeCalls.AssetBundleManifest_CUSTOM_GetDirectDependencies(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
-                                : 0, (int)assetBundleNamePtr)));
+                                : 0, (int)assetBundleNamePtr));
             }
         }
 
@@ -654,11 +639,10 @@ namespace JalriLin
             fixed (char* assetBundleNamePtr = assetBundleName)
             {
                 return
-                    ((object)
                         WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                             .PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllDependencies(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
-                                : 0, (int)assetBundleNamePtr)));
+                                : 0, (int)assetBundleNamePtr));
             }
         }
 
@@ -668,9 +652,8 @@ namespace JalriLin
             // self here is an int, not a managed object, so it is forwarded as-is with no null
             // check.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .CombineInstance_CUSTOM_InternalGetMesh(self, instanceID)));
+                        .CombineInstance_CUSTOM_InternalGetMesh(self, instanceID));
         }
 
         public static object
@@ -678,33 +661,30 @@ namespace JalriLin
         {
             // submesh is forwarded unchanged, and the triangle data is converted as an array.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Mesh_CUSTOM_GetTriangles(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, submesh)));
+                            : 0, submesh));
         }
 
         public static object
             Mesh_CUSTOM_GetIndices(object self, int submesh)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Mesh_CUSTOM_GetIndices(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, submesh)));
+                            : 0, submesh));
         }
 
         public static object
             Texture2D_CUSTOM_GetPixels32(object self, int miplevel)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Texture2D_CUSTOM_GetPixels32(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, miplevel)));
+                            : 0, miplevel));
         }
 
         public static object
@@ -713,34 +693,31 @@ namespace JalriLin
             // quality is forwarded unchanged with no clamping on the managed side. The encoded
             // bytes come back as an array handle.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Texture2D_CUSTOM_EncodeToJPG(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, quality)));
+                            : 0, quality));
         }
 
         public static object
             Texture3D_CUSTOM_GetPixels(object self, int miplevel)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Texture3D_CUSTOM_GetPixels(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, miplevel)));
+                            : 0, miplevel));
         }
 
         public static object
             GUILayer_CUSTOM_INTERNAL_CALL_HitTest(object self, int screenPosition)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .GUILayer_CUSTOM_INTERNAL_CALL_HitTest(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
                                 : 0,
-                            screenPosition)));
+                            screenPosition));
         }
 
         public static unsafe object
@@ -799,12 +776,11 @@ namespace JalriLin
             Material_CUSTOM_GetTexture(object self, int nameID)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .Material_CUSTOM_GetTexture(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
                                 : 0,
-                            nameID)));
+                            nameID));
         }
 
         public static object
@@ -812,11 +788,10 @@ namespace JalriLin
         {
             // evt is forwarded as a plain int, and the command buffers come back as an array.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.Camera_CUSTOM_GetCommandBuffers(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, evt)));
+                            : 0, evt));
         }
 
         public static unsafe object
@@ -839,9 +814,8 @@ namespace JalriLin
         {
             // Neither argument refers to a managed object, so both are forwarded unchanged.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
-                        .PInvokeCalls.Light_CUSTOM_GetLights(type, layer)));
+                        .PInvokeCalls.Light_CUSTOM_GetLights(type, layer));
         }
 
         public static object
@@ -850,12 +824,11 @@ namespace JalriLin
             // This overload sends a bridge type id, unlike GetComponentByName, which sends the
             // type's name as a string.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .GameObject_CUSTOM_GetComponent(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
                                 : 0,
-                            WinRTBridge.TypeInformation.GetTypeIdFromType(type))));
+                            WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
 
         public static unsafe object
@@ -890,12 +863,11 @@ namespace JalriLin
                 global::System.Type componentType)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .GameObject_CUSTOM_Internal_AddComponentWithType(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
                                 : 0,
-                            WinRTBridge.TypeInformation.GetTypeIdFromType(componentType))));
+                            WinRTBridge.TypeInformation.GetTypeIdFromType(componentType)));
         }
 
         public static unsafe object
@@ -916,23 +888,21 @@ namespace JalriLin
             Transform_CUSTOM_GetChild(object self, int index)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .Transform_CUSTOM_GetChild(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
                                 : 0,
-                            index)));
+                            index));
         }
 
         public static object
             PolygonCollider2D_CUSTOM_GetPath(object self, int index)
         {
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls
                         .PInvokeCalls.PolygonCollider2D_CUSTOM_GetPath(self != null
                             ? ((global::UnityEngine.Object)self).m_CachedPtr
-                            : 0, index)));
+                            : 0, index));
         }
 
         public static object
@@ -940,9 +910,8 @@ namespace JalriLin
         {
             // self is an int here and is forwarded without conversion.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
-                        .OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(self, instanceID)));
+                        .OffMeshLinkData_CUSTOM_GetOffMeshLinkInternal(self, instanceID));
         }
 
         public static unsafe object
@@ -991,11 +960,10 @@ namespace JalriLin
         {
             // index is forwarded unchanged, so any range check happens on the native side.
             return
-                ((object)
                     WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls
                         .Animation_CUSTOM_GetStateAtIndex(self != null
                                 ? ((global::UnityEngine.Object)self).m_CachedPtr
-                                : 0, index)));
+                                : 0, index));
         }
     }
 }

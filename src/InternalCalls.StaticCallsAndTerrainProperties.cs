@@ -371,7 +371,7 @@ return tmpResult;
         public static object CrashReport_CUSTOM_GetReports(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.CrashReport_CUSTOM_GetReports());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// Single-object results use GCHandleToObject. The returned handle is turned back into the managed
@@ -381,19 +381,19 @@ return (object)tmpResult;
         public static object RenderSettings_Get_Custom_PropSkybox(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.RenderSettings_Get_Custom_PropSkybox());
 
-return (object)tmpResult;
+return tmpResult;
 }
 [SecuritySafeCritical]
         public static object RenderSettings_Get_Custom_PropCustomReflection(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.RenderSettings_Get_Custom_PropCustomReflection());
 
-return (object)tmpResult;
+return tmpResult;
 }
 [SecuritySafeCritical]
         public static object RenderSettings_CUSTOM_GetRenderSettings(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.RenderSettings_CUSTOM_GetRenderSettings());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// The names come back as an array, hence the pinned-array conversion.
@@ -402,7 +402,7 @@ return (object)tmpResult;
         public static object QualitySettings_Get_Custom_PropNames(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.QualitySettings_Get_Custom_PropNames());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// This is also array-valued and must stay on the pinned-array path.
@@ -411,7 +411,7 @@ return (object)tmpResult;
         public static object LightmapSettings_Get_Custom_PropLightmaps(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.LightmapSettings_Get_Custom_PropLightmaps());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// This returns a single object, unlike Lightmaps just above, so it uses GCHandleToObject.
@@ -420,7 +420,7 @@ return (object)tmpResult;
         public static object LightmapSettings_Get_Custom_PropLightProbes(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.LightmapSettings_Get_Custom_PropLightProbes());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// Resolutions arrive as an array, so the pinned-array conversion applies.
@@ -429,19 +429,19 @@ return (object)tmpResult;
         public static object Screen_Get_Custom_PropResolutions(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Screen_Get_Custom_PropResolutions());
 
-return (object)tmpResult;
+return tmpResult;
 }
 [SecuritySafeCritical]
         public static object Texture2D_Get_Custom_PropWhiteTexture(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.Texture2D_Get_Custom_PropWhiteTexture());
 
-return (object)tmpResult;
+return tmpResult;
 }
 [SecuritySafeCritical]
         public static object Texture2D_Get_Custom_PropBlackTexture(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.Texture2D_Get_Custom_PropBlackTexture());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// This may yield null when no render texture is active, depending on the handle returned. Callers
@@ -451,19 +451,19 @@ return (object)tmpResult;
         public static object RenderTexture_Get_Custom_PropActive(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.RenderTexture_Get_Custom_PropActive());
 
-return (object)tmpResult;
+return tmpResult;
 }
 [SecuritySafeCritical]
         public static object GUI_Get_Custom_PropBlendMaterial(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.GUI_Get_Custom_PropBlendMaterial());
 
-return (object)tmpResult;
+return tmpResult;
 }
 [SecuritySafeCritical]
         public static object GUI_Get_Custom_PropBlitMaterial(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.GUI_Get_Custom_PropBlitMaterial());
 
-return (object)tmpResult;
+return tmpResult;
 }
 /// <summary>
 /// The native call returns a handle to an object, not an array. The result is unwrapped like the
@@ -473,7 +473,7 @@ return (object)tmpResult;
         public static object Resources_CUSTOM_UnloadUnusedAssets(){
 object tmpResult = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.Resources_CUSTOM_UnloadUnusedAssets());
 
-return (object)tmpResult;
+return tmpResult;
 }
     }
 }

@@ -157,7 +157,7 @@ namespace JalriLin
         /// The native result is converted to char here, so the caller gets a UTF-16 code unit. The
         /// setter below passes the char through without conversion.
         /// </summary>
-        public static char Event_Get_Custom_PropCharacter(object self) { System.IntPtr handlePtr = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self); char returnValue = ((char) PInvokeCalls.Event_Get_Custom_PropCharacter(handlePtr)); WinRTBridge.GCHandledObjects.FreeGCHandledObject(handlePtr); return returnValue; }
+        public static char Event_Get_Custom_PropCharacter(object self) { System.IntPtr handlePtr = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self); char returnValue = PInvokeCalls.Event_Get_Custom_PropCharacter(handlePtr); WinRTBridge.GCHandledObjects.FreeGCHandledObject(handlePtr); return returnValue; }
 
         /// <summary>
         /// The char goes to native code as-is. The getter above does the reverse conversion.

@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null camera is passed as handle 0.
 /// </summary>
 public static bool Camera_Get_Custom_PropHdr(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropHdr(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropHdr(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool Camera_Get_Custom_PropOrthographic(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropOrthographic(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropOrthographic(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// The stereo flag is read by handle; null is sent as 0.
 /// </summary>
 public static bool Camera_Get_Custom_PropStereoEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -30,7 +30,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Camera_Get_Custom_PropUseOcclusionCulling(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -40,7 +40,7 @@ return ret;
     /// </summary>
     public static bool Camera_Get_Custom_PropLayerCullSpherical(object self)
     {
-        bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self == null ? (int)0 : ((UnityEngine.Object)self).m_CachedPtr);
+        bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
         return ret;
 
     }
@@ -49,7 +49,7 @@ return ret;
     /// Null becomes handle 0 before the native call.
     /// </summary>
     public static bool Camera_Get_Custom_PropClearStencilAfterLightingPass(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null cloth becomes handle 0.
 /// </summary>
 public static bool Cloth_Get_Custom_PropUseGravity(object self) {
-bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropUseGravity(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropUseGravity(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Cloth_Get_Custom_PropSelfCollision(object self) {
-bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropSelfCollision(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropSelfCollision(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool Cloth_Get_Custom_PropEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -29,7 +29,7 @@ return ret;
 /// Returned as the native side's float rate; null is sent as handle 0.
 /// </summary>
 public static float Cloth_Get_Custom_PropSolverFrequency(object self) {
-float ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropSolverFrequency(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+float ret = InternalCalls.PInvokeCalls.Cloth_Get_Custom_PropSolverFrequency(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

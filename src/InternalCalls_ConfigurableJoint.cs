@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null joint becomes handle 0.
 /// </summary>
 public static bool ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(object self) {
-bool ret = InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropConfiguredInWorldSpace(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool ConfigurableJoint_Get_Custom_PropSwapBodies(object self) {
-bool ret = InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropSwapBodies(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ConfigurableJoint_Get_Custom_PropSwapBodies(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

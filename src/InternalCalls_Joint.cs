@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null joint becomes handle 0.
 /// </summary>
 public static bool Joint_Get_Custom_PropAutoConfigureConnectedAnchor(object self) {
-bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropAutoConfigureConnectedAnchor(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropAutoConfigureConnectedAnchor(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Joint_Get_Custom_PropEnableCollision(object self) {
-bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnableCollision(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnableCollision(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool Joint_Get_Custom_PropEnablePreprocessing(object self) {
-bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnablePreprocessing(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Joint_Get_Custom_PropEnablePreprocessing(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null motion becomes handle 0.
 /// </summary>
 public static bool Motion_Get_Custom_PropIsLooping(object self) {
-bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropIsLooping(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropIsLooping(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Motion_Get_Custom_PropLegacy(object self) {
-bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropLegacy(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropLegacy(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool Motion_Get_Custom_PropIsHumanMotion(object self) {
-bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropIsHumanMotion(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropIsHumanMotion(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -29,7 +29,7 @@ return ret;
 /// Same null-to-0 handle rule.
 /// </summary>
 public static bool Motion_Get_Custom_PropIsAnimatorMotion(object self) {
-bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropIsAnimatorMotion(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Motion_Get_Custom_PropIsAnimatorMotion(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

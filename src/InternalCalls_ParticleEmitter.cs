@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null emitter becomes handle 0.
 /// </summary>
 public static bool ParticleEmitter_Get_Custom_PropEmit(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropEmit(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropEmit(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool ParticleEmitter_Get_Custom_PropUseWorldSpace(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropUseWorldSpace(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropUseWorldSpace(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool ParticleEmitter_Get_Custom_PropRndRotation(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropRndRotation(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropRndRotation(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -29,7 +29,7 @@ return ret;
 /// Same null-to-0 handle rule.
 /// </summary>
 public static bool ParticleEmitter_Get_Custom_PropEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleEmitter_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

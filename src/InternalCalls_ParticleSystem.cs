@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null particle system becomes handle 0.
 /// </summary>
 public static bool ParticleSystem_Get_Custom_PropIsPlaying(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropIsPlaying(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropIsPlaying(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool ParticleSystem_Get_Custom_PropIsStopped(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropIsStopped(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropIsStopped(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool ParticleSystem_Get_Custom_PropIsPaused(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropIsPaused(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropIsPaused(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -29,7 +29,7 @@ return ret;
 /// Same null-to-0 handle rule.
 /// </summary>
 public static bool ParticleSystem_Get_Custom_PropLoop(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropLoop(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropLoop(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -37,7 +37,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool ParticleSystem_Get_Custom_PropPlayOnAwake(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropPlayOnAwake(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropPlayOnAwake(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -45,7 +45,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool ParticleSystem_Get_Custom_PropEnableEmission(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropEnableEmission(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_Get_Custom_PropEnableEmission(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -53,7 +53,7 @@ return ret;
 /// Null becomes handle 0; the value is read fresh on each call.
 /// </summary>
 public static bool ParticleSystem_CUSTOM_Internal_IsAlive(object self) {
-bool ret = InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_Internal_IsAlive(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.ParticleSystem_CUSTOM_Internal_IsAlive(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

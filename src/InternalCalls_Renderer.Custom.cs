@@ -8,7 +8,7 @@ public static partial class InternalCalls {
 /// type throws InvalidCastException.
 /// </summary>
 public static bool Renderer_Get_Custom_PropEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropEnabled(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -16,7 +16,7 @@ return ret;
 /// Null becomes handle 0; the answer comes only from the native side.
 /// </summary>
 public static bool Renderer_Get_Custom_PropCastShadows(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -24,7 +24,7 @@ return ret;
 /// Same handle rule: null maps to 0 before the call.
 /// </summary>
 public static bool Renderer_Get_Custom_PropReceiveShadows(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -33,7 +33,7 @@ return ret;
 /// The visibility flag is read from the native engine on every call and is not cached here.
 /// </summary>
 public static bool Renderer_Get_Custom_PropIsVisible(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -42,7 +42,7 @@ return ret;
 /// Null is sent as handle 0; the result is returned unchanged.
 /// </summary>
 public static bool Renderer_Get_Custom_PropUseLightProbes(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

@@ -5,7 +5,7 @@ public static partial class InternalCalls {
 /// A null body becomes handle 0.
 /// </summary>
 public static bool Rigidbody_Get_Custom_PropUseGravity(object self) {
-bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropUseGravity(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropUseGravity(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -13,7 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Rigidbody_Get_Custom_PropIsKinematic(object self) {
-bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropIsKinematic(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropIsKinematic(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -21,7 +21,7 @@ return ret;
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool Rigidbody_Get_Custom_PropFreezeRotation(object self) {
-bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropFreezeRotation(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropFreezeRotation(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -29,7 +29,7 @@ return ret;
 /// Same null-to-0 handle rule.
 /// </summary>
 public static bool Rigidbody_Get_Custom_PropDetectCollisions(object self) {
-bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropDetectCollisions(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropDetectCollisions(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -37,7 +37,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Rigidbody_Get_Custom_PropUseConeFriction(object self) {
-bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropUseConeFriction(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Rigidbody_Get_Custom_PropUseConeFriction(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
@@ -45,7 +45,7 @@ return ret;
 /// Null becomes handle 0; the value is read fresh on each call.
 /// </summary>
 public static bool Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(object self) {
-bool ret = InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_IsSleeping(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }

@@ -8,7 +8,7 @@ public static partial class InternalCalls {
 /// A null shader becomes handle 0.
 /// </summary>
 public static bool Shader_Get_Custom_PropIsSupported(object self) {
-bool ret = InternalCalls.PInvokeCalls.Shader_Get_Custom_PropIsSupported(self == null?(int)0:((UnityEngine.Object)self).m_CachedPtr);
+bool ret = InternalCalls.PInvokeCalls.Shader_Get_Custom_PropIsSupported(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 return ret;
 
 }
