@@ -129,24 +129,21 @@ namespace JalriLin
         public unsafe static float TerrainData_CUSTOM_GetHeight(object self, int x, int y)
         {
             {
-                var retVal = PInvokeCalls.TerrainData_CUSTOM_GetHeight(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
-                return retVal;
+                return PInvokeCalls.TerrainData_CUSTOM_GetHeight(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
             }
         }
         
         public unsafe static float TerrainData_CUSTOM_GetInterpolatedHeight(object self, float x, float y)
         {
             {
-                var retVal = PInvokeCalls.TerrainData_CUSTOM_GetInterpolatedHeight(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
-                return retVal;
+                return PInvokeCalls.TerrainData_CUSTOM_GetInterpolatedHeight(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
             }
         }
         
         public unsafe static float TerrainData_CUSTOM_GetSteepness(object self, float x, float y)
         {
             {
-                var retVal = PInvokeCalls.TerrainData_CUSTOM_GetSteepness(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
-                return retVal;
+                return PInvokeCalls.TerrainData_CUSTOM_GetSteepness(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
             }
         }
         
@@ -175,24 +172,21 @@ namespace JalriLin
         public unsafe static int TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(object self, int position, float radius, int prototypeIndex)
         {
             {
-                var retVal = PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, position, radius, prototypeIndex);
-                return retVal;
+                return PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, position, radius, prototypeIndex);
             }
         }
         
         public unsafe static bool Font_CUSTOM_HasCharacter(object self, char c)
         {
             {
-                var retVal = PInvokeCalls.Font_CUSTOM_HasCharacter(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, c);
-                return retVal;
+                return PInvokeCalls.Font_CUSTOM_HasCharacter(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, c);
             }
         }
         
         public unsafe static bool Font_CUSTOM_GetCharacterInfo(object self, char ch, int info, int size, int style)
         {
             {
-                var retVal = PInvokeCalls.Font_CUSTOM_GetCharacterInfo(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ch, info, size, style);
-                return retVal;
+                return PInvokeCalls.Font_CUSTOM_GetCharacterInfo(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ch, info, size, style);
             }
         }
         

@@ -16,8 +16,7 @@ namespace JalriLin
 			// The requested type crosses as the numeric id from TypeInformation.GetTypeIdFromType,
 			// not as a handle. The single result comes back as a handle and is turned back into an
 			// object by GCHandleToObject.
-			Object retVal = GCHandledObjects.GCHandleToObject (PInvokeCalls.Animator_CUSTOM_GetBehaviour (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, TypeInformation.GetTypeIdFromType (type)));
-			return retVal;
+			return GCHandledObjects.GCHandleToObject (PInvokeCalls.Animator_CUSTOM_GetBehaviour (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, TypeInformation.GetTypeIdFromType (type)));
 		}
 
 		/// <summary>
@@ -27,8 +26,7 @@ namespace JalriLin
 		/// </summary>
 		public static Object Animator_CUSTOM_GetBehaviours (Object self, Type type)
 		{
-			Object retVal = GCHandledObjects.GCHandleToPinnedArrayObject (PInvokeCalls.Animator_CUSTOM_GetBehaviours (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, TypeInformation.GetTypeIdFromType (type)));
-			return retVal;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (PInvokeCalls.Animator_CUSTOM_GetBehaviours (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, TypeInformation.GetTypeIdFromType (type)));
 		}
 
 		/// <summary>
@@ -37,8 +35,7 @@ namespace JalriLin
 		/// </summary>
 		public static Object Animator_CUSTOM_GetCurrentAnimatorClipInfo (Object self, Int32 layerIndex)
 		{
-			Object retVal = GCHandledObjects.GCHandleToPinnedArrayObject (PInvokeCalls.Animator_CUSTOM_GetCurrentAnimatorClipInfo (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex));
-			return retVal;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (PInvokeCalls.Animator_CUSTOM_GetCurrentAnimatorClipInfo (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex));
 		}
 
 		/// <summary>
@@ -47,8 +44,7 @@ namespace JalriLin
 		/// </summary>
 		public static Object Animator_CUSTOM_GetNextAnimatorClipInfo (Object self, Int32 layerIndex)
 		{
-			Object retVal = GCHandledObjects.GCHandleToPinnedArrayObject (PInvokeCalls.Animator_CUSTOM_GetNextAnimatorClipInfo (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex));
-			return retVal;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (PInvokeCalls.Animator_CUSTOM_GetNextAnimatorClipInfo (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex));
 		}
 
 		/// <summary>
@@ -56,8 +52,7 @@ namespace JalriLin
 		/// </summary>
 		public static Object Animator_CUSTOM_GetBoneTransform (Object self, Int32 humanBoneId)
 		{
-			Object retVal = GCHandledObjects.GCHandleToObject (PInvokeCalls.Animator_CUSTOM_GetBoneTransform (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, humanBoneId));
-			return retVal;
+			return GCHandledObjects.GCHandleToObject (PInvokeCalls.Animator_CUSTOM_GetBoneTransform (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, humanBoneId));
 		}
 
 		/// <summary>
@@ -66,8 +61,7 @@ namespace JalriLin
 		/// </summary>
 		public static Object AvatarBuilder_CUSTOM_INTERNAL_CALL_BuildHumanAvatar (Object go, Int32 monoHumanDescription)
 		{
-			Object retVal = GCHandledObjects.GCHandleToObject (PInvokeCalls.AvatarBuilder_CUSTOM_INTERNAL_CALL_BuildHumanAvatar (go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0, monoHumanDescription));
-			return retVal;
+			return GCHandledObjects.GCHandleToObject (PInvokeCalls.AvatarBuilder_CUSTOM_INTERNAL_CALL_BuildHumanAvatar (go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0, monoHumanDescription));
 		}
 
 		public static unsafe Object AvatarBuilder_CUSTOM_BuildGenericAvatar (Object go, string rootMotionTransformName)
@@ -80,8 +74,7 @@ namespace JalriLin
 				// The pointer is cast to Int32 because PInvokeCalls takes the address in that
 				// form. The returned handle is converted inside the block, while the string is
 				// still pinned.
-				Object retVal = GCHandledObjects.GCHandleToObject (PInvokeCalls.AvatarBuilder_CUSTOM_BuildGenericAvatar (go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0, (Int32)rootMotionTransformName_native));
-				return retVal;
+				return GCHandledObjects.GCHandleToObject (PInvokeCalls.AvatarBuilder_CUSTOM_BuildGenericAvatar (go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0, (Int32)rootMotionTransformName_native));
 			}
 		}
 
@@ -90,8 +83,7 @@ namespace JalriLin
 		/// </summary>
 		public static Object TerrainData_CUSTOM_GetAlphamapTexture (Object self, Int32 index)
 		{
-			Object retVal = GCHandledObjects.GCHandleToObject (PInvokeCalls.TerrainData_CUSTOM_GetAlphamapTexture (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index));
-			return retVal;
+			return GCHandledObjects.GCHandleToObject (PInvokeCalls.TerrainData_CUSTOM_GetAlphamapTexture (self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index));
 		}
 
 		/// <summary>

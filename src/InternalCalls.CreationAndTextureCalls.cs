@@ -273,8 +273,7 @@ namespace JalriLin
         {
             // The planes array goes as a handle, and bounds is passed through as an int. The
             // native bool is returned as is.
-            bool CSharpRetVal = PInvokeCalls.GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(GCHandledObjects.ArrayToGCHandle(planes), bounds);
-            return CSharpRetVal;
+            return PInvokeCalls.GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(GCHandledObjects.ArrayToGCHandle(planes), bounds);
         }
 
         public static bool Physics2D_CUSTOM_IsTouchingLayers(object collider, int layerMask)
@@ -683,8 +682,7 @@ namespace JalriLin
         {
             // data goes as an array handle and the texture as its cached pointer. The native
             // success flag is returned unchanged.
-            bool CSharpRetVal = PInvokeCalls.Texture2D_CUSTOM_LoadImage(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data));
-            return CSharpRetVal;
+            return PInvokeCalls.Texture2D_CUSTOM_LoadImage(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(data));
         }
 
         public static bool Rigidbody2D_CUSTOM_IsTouching(object self, object collider)
@@ -712,24 +710,21 @@ namespace JalriLin
         {
             // The native call returns a handle, and GCHandleToPinnedArrayObject turns it into the
             // managed array that is returned as object.
-            object CSharpRetVal = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Texture2D_CUSTOM_GetPixels(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y, blockWidth, blockHeight, miplevel));
-            return CSharpRetVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Texture2D_CUSTOM_GetPixels(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y, blockWidth, blockHeight, miplevel));
         }
 
         public static object RenderTexture_CUSTOM_GetTemporary(int width, int height, int depthBuffer, int format, int readWrite, int antiAliasing)
         {
             // The native call returns a handle, and GCHandleToObject turns it into the managed
             // object that is returned.
-            object CSharpRetVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.RenderTexture_CUSTOM_GetTemporary(width, height, depthBuffer, format, readWrite, antiAliasing));
-            return CSharpRetVal;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.RenderTexture_CUSTOM_GetTemporary(width, height, depthBuffer, format, readWrite, antiAliasing));
         }
 
         public static object TerrainData_CUSTOM_GetDetailLayer(object self, int xBase, int yBase, int width, int height, int layer)
         {
             // The detail layer comes back as a handle, which GCHandleToPinnedArrayObject converts
             // to the array returned here.
-            object CSharpRetVal = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetDetailLayer(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, width, height, layer));
-            return CSharpRetVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetDetailLayer(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, width, height, layer));
         }
 
         public static void Texture2D_CUSTOM_Apply(object self, bool updateMipmaps, bool makeNoLongerReadable)
@@ -750,52 +745,45 @@ namespace JalriLin
         public static bool Texture2D_CUSTOM_Resize(object self, int width, int height, int format, bool hasMipMap)
         {
             // The native success flag is returned unchanged. A null texture sends 0.
-            bool CSharpRetVal = PInvokeCalls.Texture2D_CUSTOM_Resize(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, width, height, format, hasMipMap);
-            return CSharpRetVal;
+            return PInvokeCalls.Texture2D_CUSTOM_Resize(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, width, height, format, hasMipMap);
         }
 
         public static bool Texture2D_CUSTOM_Internal_ResizeWH(object self, int width, int height)
         {
-            bool CSharpRetVal = PInvokeCalls.Texture2D_CUSTOM_Internal_ResizeWH(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, width, height);
-            return CSharpRetVal;
+            return PInvokeCalls.Texture2D_CUSTOM_Internal_ResizeWH(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, width, height);
         }
 
         public static bool GUIElement_CUSTOM_INTERNAL_CALL_HitTest(object self, int screenPosition, object camera)
         {
             // Both the element and the camera go by their cached native pointers, and a null for
             // either sends 0.
-            bool CSharpRetVal = PInvokeCalls.GUIElement_CUSTOM_INTERNAL_CALL_HitTest(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, screenPosition, camera == null ? 0 : ((UnityEngine.Object)camera).m_CachedPtr);
-            return CSharpRetVal;
+            return PInvokeCalls.GUIElement_CUSTOM_INTERNAL_CALL_HitTest(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, screenPosition, camera == null ? 0 : ((UnityEngine.Object)camera).m_CachedPtr);
         }
 
         public static bool Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay(int ray, int bounds, int distance)
         {
             // All three values are ints passed to native code unchanged, with no object handles
             // involved.
-            bool CSharpRetVal = PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay(ray, bounds, distance);
-            return CSharpRetVal;
+            return PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay(ray, bounds, distance);
         }
 
         public static bool Camera_CUSTOM_Internal_RenderToCubemapRT(object self, object cubemap, int faceMask)
         {
             // The camera and the cubemap go by their cached native pointers. faceMask is forwarded
             // unchanged.
-            bool CSharpRetVal = PInvokeCalls.Camera_CUSTOM_Internal_RenderToCubemapRT(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, cubemap == null ? 0 : ((UnityEngine.Object)cubemap).m_CachedPtr, faceMask);
-            return CSharpRetVal;
+            return PInvokeCalls.Camera_CUSTOM_Internal_RenderToCubemapRT(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, cubemap == null ? 0 : ((UnityEngine.Object)cubemap).m_CachedPtr, faceMask);
         }
 
         public static bool Camera_CUSTOM_Internal_RenderToCubemapTexture(object self, object cubemap, int faceMask)
         {
-            bool CSharpRetVal = PInvokeCalls.Camera_CUSTOM_Internal_RenderToCubemapTexture(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, cubemap == null ? 0 : ((UnityEngine.Object)cubemap).m_CachedPtr, faceMask);
-            return CSharpRetVal;
+            return PInvokeCalls.Camera_CUSTOM_Internal_RenderToCubemapTexture(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, cubemap == null ? 0 : ((UnityEngine.Object)cubemap).m_CachedPtr, faceMask);
         }
 
         public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(object self, int targetPosition, int hit)
         {
             // targetPosition and hit are passed through unchanged as ints, and the native bool is
             // returned.
-            bool CSharpRetVal = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, targetPosition, hit);
-            return CSharpRetVal;
+            return PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, targetPosition, hit);
         }
     }
 }

@@ -118,8 +118,7 @@ namespace JalriLin
 		{
 			// A null self becomes pointer 0. What the native side does with 0 is decided there,
 			// not here.
-			int result = PInvokeCalls.Mesh_CUSTOM_GetTopology(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, submesh);
-			return result;
+			return PInvokeCalls.Mesh_CUSTOM_GetTopology(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, submesh);
 		}
 
 		public static int Mesh_CUSTOM_GetBlendShapeIndex(object self, string blendShapeName)
@@ -133,8 +132,7 @@ namespace JalriLin
 				{
 					// The char pointer is cast to int to fit the native signature. It must not be
 					// kept past this call.
-					int result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)blendShapeName_ptr);
-					return result;
+					return PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)blendShapeName_ptr);
 				}
 			}
 		}
@@ -143,14 +141,12 @@ namespace JalriLin
 		{
 			// Both the probe and the target texture turn into cached pointers, and either one
 			// becomes 0 when null.
-			int result = PInvokeCalls.ReflectionProbe_CUSTOM_RenderProbe(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, targetTexture != null ? ((UnityEngine.Object)targetTexture).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.ReflectionProbe_CUSTOM_RenderProbe(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, targetTexture != null ? ((UnityEngine.Object)targetTexture).m_CachedPtr : 0);
 		}
 
 		public static int GUIUtility_CUSTOM_GetControlID(int hint, int focus)
 		{
-			int result = PInvokeCalls.GUIUtility_CUSTOM_GetControlID(hint, focus);
-			return result;
+			return PInvokeCalls.GUIUtility_CUSTOM_GetControlID(hint, focus);
 		}
 
 		public static int ComputeShader_CUSTOM_FindKernel(object self, string name)
@@ -159,16 +155,14 @@ namespace JalriLin
 			{
 				fixed (char* name_ptr = name)
 				{
-					int result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
-					return result;
+					return PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
 				}
 			}
 		}
 
 		public static int Random_CUSTOM_RandomRangeInt(int min, int max)
 		{
-			int result = PInvokeCalls.Random_CUSTOM_RandomRangeInt(min, max);
-			return result;
+			return PInvokeCalls.Random_CUSTOM_RandomRangeInt(min, max);
 		}
 
 		public static int PlayerPrefs_CUSTOM_GetInt(string key, int defaultValue)
@@ -179,8 +173,7 @@ namespace JalriLin
 				{
 					// The key is pinned only for the length of the call. defaultValue passes
 					// through untouched for the native side to use when the key is missing.
-					int result = PInvokeCalls.PlayerPrefs_CUSTOM_GetInt((int)key_ptr, defaultValue);
-					return result;
+					return PInvokeCalls.PlayerPrefs_CUSTOM_GetInt((int)key_ptr, defaultValue);
 				}
 			}
 		}
@@ -193,8 +186,7 @@ namespace JalriLin
 				// together for the single native call.
 				fixed (char* image_ptr = image,text_ptr = text)
 				{
-					int result = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((int)image_ptr, (int)text_ptr);
-					return result;
+					return PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((int)image_ptr, (int)text_ptr);
 				}
 			}
 		}
@@ -202,8 +194,7 @@ namespace JalriLin
 		public static int CharacterController_CUSTOM_INTERNAL_CALL_Move(object self, int motion)
 		{
 			// Motion arrives already as an int and is forwarded without any conversion.
-			int result = PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_Move(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, motion);
-			return result;
+			return PInvokeCalls.CharacterController_CUSTOM_INTERNAL_CALL_Move(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, motion);
 		}
 
 		public static int Animator_CUSTOM_GetLayerIndex(object self, string layerName)
@@ -212,8 +203,7 @@ namespace JalriLin
 			{
 				fixed (char* layerName_ptr = layerName)
 				{
-					int result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)layerName_ptr);
-					return result;
+					return PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)layerName_ptr);
 				}
 			}
 		}
@@ -224,28 +214,24 @@ namespace JalriLin
 			{
 				fixed (char* name_ptr = name)
 				{
-					int result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
-					return result;
+					return PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
 				}
 			}
 		}
 
 		public static int Animator_CUSTOM_GetIntegerID(object self, int id)
 		{
-			int result = PInvokeCalls.Animator_CUSTOM_GetIntegerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_GetIntegerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id);
 		}
 
 		public static int HumanTrait_CUSTOM_MuscleFromBone(int i, int dofIndex)
 		{
-			int result = PInvokeCalls.HumanTrait_CUSTOM_MuscleFromBone(i, dofIndex);
-			return result;
+			return PInvokeCalls.HumanTrait_CUSTOM_MuscleFromBone(i, dofIndex);
 		}
 
 		public static int TerrainData_CUSTOM_GetAdjustedSize(object self, int size)
 		{
-			int result = PInvokeCalls.TerrainData_CUSTOM_GetAdjustedSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, size);
-			return result;
+			return PInvokeCalls.TerrainData_CUSTOM_GetAdjustedSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, size);
 		}
 
 		public static void Mesh_CUSTOM_CombineMeshes(object self, object combine, bool mergeSubMeshes, bool useMatrices)
@@ -292,56 +278,47 @@ namespace JalriLin
 
 		public static float SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(object self, int index)
 		{
-			float result = PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index);
-			return result;
+			return PInvokeCalls.SkinnedMeshRenderer_CUSTOM_GetBlendShapeWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, index);
 		}
 
 		public static float Bounds_CUSTOM_INTERNAL_CALL_Internal_SqrDistance(int m, int point)
 		{
-			float result = PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_SqrDistance(m, point);
-			return result;
+			return PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_SqrDistance(m, point);
 		}
 
 		public static float Material_CUSTOM_GetFloat(object self, int nameID)
 		{
-			float result = PInvokeCalls.Material_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, nameID);
-			return result;
+			return PInvokeCalls.Material_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, nameID);
 		}
 
 		public static float NavMeshAgent_CUSTOM_GetLayerCost(object self, int layer)
 		{
-			float result = PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layer);
-			return result;
+			return PInvokeCalls.NavMeshAgent_CUSTOM_GetLayerCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layer);
 		}
 
 		public static float NavMeshAgent_CUSTOM_GetAreaCost(object self, int areaIndex)
 		{
-			float result = PInvokeCalls.NavMeshAgent_CUSTOM_GetAreaCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, areaIndex);
-			return result;
+			return PInvokeCalls.NavMeshAgent_CUSTOM_GetAreaCost(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, areaIndex);
 		}
 
 		public static float Animator_CUSTOM_GetIKPositionWeightInternal(object self, int goal)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetIKPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_GetIKPositionWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal);
 		}
 
 		public static float Animator_CUSTOM_GetIKRotationWeightInternal(object self, int goal)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetIKRotationWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_GetIKRotationWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, goal);
 		}
 
 		public static float Animator_CUSTOM_GetHintWeightPositionInternal(object self, int hint)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetHintWeightPositionInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, hint);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_GetHintWeightPositionInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, hint);
 		}
 
 		public static float Animator_CUSTOM_GetLayerWeight(object self, int layerIndex)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_GetLayerWeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex);
 		}
 
 		public static float Animator_CUSTOM_GetFloatString(object self, string name)
@@ -352,28 +329,24 @@ namespace JalriLin
 				{
 					// The name is pinned only while the native lookup runs, and the float is
 					// copied out before the block ends.
-					float result = PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
-					return result;
+					return PInvokeCalls.Animator_CUSTOM_GetFloatString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)name_ptr);
 				}
 			}
 		}
 
 		public static float Animator_CUSTOM_GetFloatID(object self, int id)
 		{
-			float result = PInvokeCalls.Animator_CUSTOM_GetFloatID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_GetFloatID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, id);
 		}
 
 		public static float Avatar_CUSTOM_GetAxisLength(object self, int humanId)
 		{
-			float result = PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, humanId);
-			return result;
+			return PInvokeCalls.Avatar_CUSTOM_GetAxisLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, humanId);
 		}
 
 		public static float Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(object self, int worldPosition)
 		{
-			float result = PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, worldPosition);
-			return result;
+			return PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_SampleHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, worldPosition);
 		}
 
 		public static void SkinnedMeshRenderer_CUSTOM_SetBlendShapeWeight(object self, int index, float paramValue)
@@ -501,111 +474,93 @@ namespace JalriLin
 
 		public static float LensFlare_Get_Custom_PropBrightness(object self)
 		{
-			float result = PInvokeCalls.LensFlare_Get_Custom_PropBrightness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.LensFlare_Get_Custom_PropBrightness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float LensFlare_Get_Custom_PropFadeSpeed(object self)
 		{
-			float result = PInvokeCalls.LensFlare_Get_Custom_PropFadeSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.LensFlare_Get_Custom_PropFadeSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Projector_Get_Custom_PropNearClipPlane(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Projector_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Projector_Get_Custom_PropFarClipPlane(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Projector_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Projector_Get_Custom_PropFieldOfView(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Projector_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Projector_Get_Custom_PropAspectRatio(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropAspectRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Projector_Get_Custom_PropAspectRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Projector_Get_Custom_PropOrthographicSize(object self)
 		{
-			float result = PInvokeCalls.Projector_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Projector_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float TrailRenderer_Get_Custom_PropTime(object self)
 		{
-			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TrailRenderer_Get_Custom_PropTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float TrailRenderer_Get_Custom_PropStartWidth(object self)
 		{
-			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropStartWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TrailRenderer_Get_Custom_PropStartWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float TrailRenderer_Get_Custom_PropEndWidth(object self)
 		{
-			float result = PInvokeCalls.TrailRenderer_Get_Custom_PropEndWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TrailRenderer_Get_Custom_PropEndWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Texture_Get_Custom_PropMipMapBias(object self)
 		{
-			float result = PInvokeCalls.Texture_Get_Custom_PropMipMapBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Texture_Get_Custom_PropMipMapBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropNearClipPlane(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.ReflectionProbe_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropFarClipPlane(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.ReflectionProbe_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropShadowDistance(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropShadowDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.ReflectionProbe_Get_Custom_PropShadowDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float ReflectionProbe_Get_Custom_PropIntensity(object self)
 		{
-			float result = PInvokeCalls.ReflectionProbe_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.ReflectionProbe_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float LODGroup_Get_Custom_PropSize(object self)
 		{
-			float result = PInvokeCalls.LODGroup_Get_Custom_PropSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.LODGroup_Get_Custom_PropSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float GUIStyle_CUSTOM_Internal_GetLineHeight(int target)
 		{
 			// Target is already a native value here, so no object lookup is done.
-			float result = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetLineHeight(target);
-			return result;
+			return PInvokeCalls.GUIStyle_CUSTOM_Internal_GetLineHeight(target);
 		}
 
 		public static float Sprite_Get_Custom_PropPixelsPerUnit(object self)
 		{
-			float result = PInvokeCalls.Sprite_Get_Custom_PropPixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Sprite_Get_Custom_PropPixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Application_CUSTOM_GetStreamProgressForLevelByName(string levelName)
@@ -616,70 +571,59 @@ namespace JalriLin
 				{
 					// The level name is pinned while the progress is read, and the float is copied
 					// out before the block ends.
-					float result = PInvokeCalls.Application_CUSTOM_GetStreamProgressForLevelByName((int)levelName_ptr);
-					return result;
+					return PInvokeCalls.Application_CUSTOM_GetStreamProgressForLevelByName((int)levelName_ptr);
 				}
 			}
 		}
 
 		public static float Application_CUSTOM_GetStreamProgressForLevel(int levelIndex)
 		{
-			float result = PInvokeCalls.Application_CUSTOM_GetStreamProgressForLevel(levelIndex);
-			return result;
+			return PInvokeCalls.Application_CUSTOM_GetStreamProgressForLevel(levelIndex);
 		}
 
 		public static float Camera_Get_Custom_PropFieldOfView(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropFieldOfView(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropNearClipPlane(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropNearClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropFarClipPlane(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropFarClipPlane(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropOrthographicSize(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropOrthographicSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropDepth(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropAspect(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropAspect(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropAspect(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropStereoSeparation(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropStereoSeparation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropStereoSeparation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Camera_Get_Custom_PropStereoConvergence(object self)
 		{
-			float result = PInvokeCalls.Camera_Get_Custom_PropStereoConvergence(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Camera_Get_Custom_PropStereoConvergence(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Gyroscope_CUSTOM_getUpdateInterval_Internal(int idx)
 		{
-			float result = PInvokeCalls.Gyroscope_CUSTOM_getUpdateInterval_Internal(idx);
-			return result;
+			return PInvokeCalls.Gyroscope_CUSTOM_getUpdateInterval_Internal(idx);
 		}
 
 		public static float Input_CUSTOM_GetAxis(string axisName)
@@ -690,8 +634,7 @@ namespace JalriLin
 				{
 					// The axis name is pinned for the lookup. The returned float is copied out
 					// before the pin is released.
-					float result = PInvokeCalls.Input_CUSTOM_GetAxis((int)axisName_ptr);
-					return result;
+					return PInvokeCalls.Input_CUSTOM_GetAxis((int)axisName_ptr);
 				}
 			}
 		}
@@ -704,52 +647,44 @@ namespace JalriLin
 				{
 					// This is the same pinning pattern as GetAxis, but it calls the raw native
 					// function.
-					float result = PInvokeCalls.Input_CUSTOM_GetAxisRaw((int)axisName_ptr);
-					return result;
+					return PInvokeCalls.Input_CUSTOM_GetAxisRaw((int)axisName_ptr);
 				}
 			}
 		}
 
 		public static float Light_Get_Custom_PropIntensity(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Light_Get_Custom_PropBounceIntensity(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropBounceIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropBounceIntensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Light_Get_Custom_PropShadowStrength(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowStrength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropShadowStrength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Light_Get_Custom_PropShadowBias(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropShadowBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Light_Get_Custom_PropShadowNormalBias(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowNormalBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropShadowNormalBias(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Light_Get_Custom_PropShadowSoftness(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowSoftness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropShadowSoftness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static float Light_Get_Custom_PropShadowSoftnessFade(object self)
 		{
-			float result = PInvokeCalls.Light_Get_Custom_PropShadowSoftnessFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Light_Get_Custom_PropShadowSoftnessFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 	}
 }

@@ -19,26 +19,22 @@ namespace JalriLin
 			// The cast runs only after the null test, so null never reaches it. A non-null
 			// argument that is not a UnityEngine.Object throws InvalidCastException before any
 			// native call is made.
-			int result = PInvokeCalls.NavMeshAgent_Get_Custom_PropWalkableMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.NavMeshAgent_Get_Custom_PropWalkableMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int NavMeshAgent_Get_Custom_PropAreaMask(object self)
 		{
-			int result = PInvokeCalls.NavMeshAgent_Get_Custom_PropAreaMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.NavMeshAgent_Get_Custom_PropAreaMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(object self)
 		{
-			int result = PInvokeCalls.NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int NavMeshAgent_Get_Custom_PropAvoidancePriority(object self)
 		{
-			int result = PInvokeCalls.NavMeshAgent_Get_Custom_PropAvoidancePriority(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.NavMeshAgent_Get_Custom_PropAvoidancePriority(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -54,8 +50,7 @@ namespace JalriLin
 				// The call and its result stay inside the fixed block so the string is pinned for
 				// the whole call. Moving the call after the block would hand native code an
 				// address the collector is free to move.
-				int result = PInvokeCalls.NavMesh_CUSTOM_GetNavMeshLayerFromName((int)ptr);
-				return result;
+				return PInvokeCalls.NavMesh_CUSTOM_GetNavMeshLayerFromName((int)ptr);
 			}
 		}
 
@@ -68,129 +63,108 @@ namespace JalriLin
 			fixed (char* ptr = areaName)
 			{
 				// The int comes straight from native code, and no value is checked or mapped here.
-				int result = PInvokeCalls.NavMesh_CUSTOM_GetAreaFromName((int)ptr);
-				return result;
+				return PInvokeCalls.NavMesh_CUSTOM_GetAreaFromName((int)ptr);
 			}
 		}
 
 		public static int NavMeshObstacle_Get_Custom_PropShape(object self)
 		{
-			int result = PInvokeCalls.NavMeshObstacle_Get_Custom_PropShape(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.NavMeshObstacle_Get_Custom_PropShape(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int OffMeshLink_Get_Custom_PropNavMeshLayer(object self)
 		{
-			int result = PInvokeCalls.OffMeshLink_Get_Custom_PropNavMeshLayer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.OffMeshLink_Get_Custom_PropNavMeshLayer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int OffMeshLink_Get_Custom_PropArea(object self)
 		{
-			int result = PInvokeCalls.OffMeshLink_Get_Custom_PropArea(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.OffMeshLink_Get_Custom_PropArea(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioClip_Get_Custom_PropSamples(object self)
 		{
-			int result = PInvokeCalls.AudioClip_Get_Custom_PropSamples(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioClip_Get_Custom_PropSamples(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioClip_Get_Custom_PropChannels(object self)
 		{
-			int result = PInvokeCalls.AudioClip_Get_Custom_PropChannels(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioClip_Get_Custom_PropChannels(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioClip_Get_Custom_PropFrequency(object self)
 		{
-			int result = PInvokeCalls.AudioClip_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioClip_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioClip_Get_Custom_PropLoadType(object self)
 		{
-			int result = PInvokeCalls.AudioClip_Get_Custom_PropLoadType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioClip_Get_Custom_PropLoadType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioClip_Get_Custom_PropLoadState(object self)
 		{
-			int result = PInvokeCalls.AudioClip_Get_Custom_PropLoadState(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioClip_Get_Custom_PropLoadState(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioListener_Get_Custom_PropVelocityUpdateMode(object self)
 		{
-			int result = PInvokeCalls.AudioListener_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioListener_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioSource_Get_Custom_PropTimeSamples(object self)
 		{
-			int result = PInvokeCalls.AudioSource_Get_Custom_PropTimeSamples(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioSource_Get_Custom_PropTimeSamples(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioSource_Get_Custom_PropVelocityUpdateMode(object self)
 		{
-			int result = PInvokeCalls.AudioSource_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioSource_Get_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioSource_Get_Custom_PropPriority(object self)
 		{
-			int result = PInvokeCalls.AudioSource_Get_Custom_PropPriority(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioSource_Get_Custom_PropPriority(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioSource_Get_Custom_PropRolloffMode(object self)
 		{
-			int result = PInvokeCalls.AudioSource_Get_Custom_PropRolloffMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioSource_Get_Custom_PropRolloffMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbZone_Get_Custom_PropReverbPreset(object self)
 		{
-			int result = PInvokeCalls.AudioReverbZone_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbZone_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbZone_Get_Custom_PropRoom(object self)
 		{
-			int result = PInvokeCalls.AudioReverbZone_Get_Custom_PropRoom(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbZone_Get_Custom_PropRoom(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbZone_Get_Custom_PropRoomHF(object self)
 		{
-			int result = PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomHF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomHF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbZone_Get_Custom_PropRoomLF(object self)
 		{
-			int result = PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomLF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbZone_Get_Custom_PropRoomLF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbZone_Get_Custom_PropReflections(object self)
 		{
-			int result = PInvokeCalls.AudioReverbZone_Get_Custom_PropReflections(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbZone_Get_Custom_PropReflections(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbZone_Get_Custom_PropReverb(object self)
 		{
-			int result = PInvokeCalls.AudioReverbZone_Get_Custom_PropReverb(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbZone_Get_Custom_PropReverb(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AudioReverbFilter_Get_Custom_PropReverbPreset(object self)
 		{
-			int result = PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AudioReverbFilter_Get_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -201,39 +175,33 @@ namespace JalriLin
 		{
 			fixed (char* ptr = deviceName)
 			{
-				int result = PInvokeCalls.Microphone_CUSTOM_GetPosition((int)ptr);
-				return result;
+				return PInvokeCalls.Microphone_CUSTOM_GetPosition((int)ptr);
 			}
 		}
 
 		public static int WebCamTexture_Get_Custom_PropRequestedWidth(object self)
 		{
-			int result = PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int WebCamTexture_Get_Custom_PropRequestedHeight(object self)
 		{
-			int result = PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.WebCamTexture_Get_Custom_PropRequestedHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int WebCamTexture_Get_Custom_PropVideoRotationAngle(object self)
 		{
-			int result = PInvokeCalls.WebCamTexture_Get_Custom_PropVideoRotationAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.WebCamTexture_Get_Custom_PropVideoRotationAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int AnimationClip_Get_Custom_PropWrapMode(object self)
 		{
-			int result = PInvokeCalls.AnimationClip_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.AnimationClip_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animation_Get_Custom_PropWrapMode(object self)
 		{
-			int result = PInvokeCalls.Animation_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animation_Get_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -242,44 +210,37 @@ namespace JalriLin
 		/// </summary>
 		public static int Animation_CUSTOM_GetClipCount(object self)
 		{
-			int result = PInvokeCalls.Animation_CUSTOM_GetClipCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animation_CUSTOM_GetClipCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animation_CUSTOM_GetStateCount(object self)
 		{
-			int result = PInvokeCalls.Animation_CUSTOM_GetStateCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animation_CUSTOM_GetStateCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animation_Get_Custom_PropCullingType(object self)
 		{
-			int result = PInvokeCalls.Animation_Get_Custom_PropCullingType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animation_Get_Custom_PropCullingType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animator_Get_Custom_PropUpdateMode(object self)
 		{
-			int result = PInvokeCalls.Animator_Get_Custom_PropUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animator_Get_Custom_PropUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animator_Get_Custom_PropLayerCount(object self)
 		{
-			int result = PInvokeCalls.Animator_Get_Custom_PropLayerCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animator_Get_Custom_PropLayerCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animator_Get_Custom_PropCullingMode(object self)
 		{
-			int result = PInvokeCalls.Animator_Get_Custom_PropCullingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animator_Get_Custom_PropCullingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Animator_Get_Custom_PropRecorderMode(object self)
 		{
-			int result = PInvokeCalls.Animator_Get_Custom_PropRecorderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Animator_Get_Custom_PropRecorderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -293,8 +254,7 @@ namespace JalriLin
 			{
 				// The result must be read before the fixed block ends, for the same pinning reason
 				// as the lookups above.
-				int result = PInvokeCalls.Animator_CUSTOM_StringToHash((int)ptr);
-				return result;
+				return PInvokeCalls.Animator_CUSTOM_StringToHash((int)ptr);
 			}
 		}
 
@@ -304,230 +264,192 @@ namespace JalriLin
 		/// </summary>
 		public static int HumanTrait_CUSTOM_BoneFromMuscle(int i)
 		{
-			int result = PInvokeCalls.HumanTrait_CUSTOM_BoneFromMuscle(i);
-			return result;
+			return PInvokeCalls.HumanTrait_CUSTOM_BoneFromMuscle(i);
 		}
 
 		public static int TerrainData_Get_Custom_PropHeightmapWidth(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropHeightmapWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropHeightmapWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropHeightmapHeight(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropHeightmapHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropHeightmapHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropHeightmapResolution(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropHeightmapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropHeightmapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropDetailWidth(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropDetailWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropDetailWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropDetailHeight(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropDetailHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropDetailHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropDetailResolution(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropDetailResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropDetailResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropDetailResolutionPerPatch(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropDetailResolutionPerPatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropDetailResolutionPerPatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropTreeInstanceCount(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropTreeInstanceCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropTreeInstanceCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropAlphamapLayers(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropAlphamapLayers(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropAlphamapLayers(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropAlphamapResolution(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropAlphamapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropAlphamapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropAlphamapWidth(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropAlphamapWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropAlphamapWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropAlphamapHeight(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropAlphamapHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropAlphamapHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropBaseMapResolution(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropBaseMapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropBaseMapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TerrainData_Get_Custom_PropAlphamapTextureCount(object self)
 		{
-			int result = PInvokeCalls.TerrainData_Get_Custom_PropAlphamapTextureCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TerrainData_Get_Custom_PropAlphamapTextureCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Terrain_Get_Custom_PropEditorRenderFlags(object self)
 		{
-			int result = PInvokeCalls.Terrain_Get_Custom_PropEditorRenderFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Terrain_Get_Custom_PropEditorRenderFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Terrain_Get_Custom_PropTreeMaximumFullLODCount(object self)
 		{
-			int result = PInvokeCalls.Terrain_Get_Custom_PropTreeMaximumFullLODCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Terrain_Get_Custom_PropTreeMaximumFullLODCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Terrain_Get_Custom_PropHeightmapMaximumLOD(object self)
 		{
-			int result = PInvokeCalls.Terrain_Get_Custom_PropHeightmapMaximumLOD(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Terrain_Get_Custom_PropHeightmapMaximumLOD(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Terrain_Get_Custom_PropLightmapIndex(object self)
 		{
-			int result = PInvokeCalls.Terrain_Get_Custom_PropLightmapIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Terrain_Get_Custom_PropLightmapIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Terrain_Get_Custom_PropReflectionProbeUsage(object self)
 		{
-			int result = PInvokeCalls.Terrain_Get_Custom_PropReflectionProbeUsage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Terrain_Get_Custom_PropReflectionProbeUsage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Terrain_Get_Custom_PropMaterialType(object self)
 		{
-			int result = PInvokeCalls.Terrain_Get_Custom_PropMaterialType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Terrain_Get_Custom_PropMaterialType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int GUIText_Get_Custom_PropAlignment(object self)
 		{
-			int result = PInvokeCalls.GUIText_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.GUIText_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int GUIText_Get_Custom_PropAnchor(object self)
 		{
-			int result = PInvokeCalls.GUIText_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.GUIText_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int GUIText_Get_Custom_PropFontSize(object self)
 		{
-			int result = PInvokeCalls.GUIText_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.GUIText_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int GUIText_Get_Custom_PropFontStyle(object self)
 		{
-			int result = PInvokeCalls.GUIText_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.GUIText_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TextMesh_Get_Custom_PropFontSize(object self)
 		{
-			int result = PInvokeCalls.TextMesh_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TextMesh_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TextMesh_Get_Custom_PropFontStyle(object self)
 		{
-			int result = PInvokeCalls.TextMesh_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TextMesh_Get_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TextMesh_Get_Custom_PropAlignment(object self)
 		{
-			int result = PInvokeCalls.TextMesh_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TextMesh_Get_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int TextMesh_Get_Custom_PropAnchor(object self)
 		{
-			int result = PInvokeCalls.TextMesh_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.TextMesh_Get_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Font_Get_Custom_PropAscent(object self)
 		{
-			int result = PInvokeCalls.Font_Get_Custom_PropAscent(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Font_Get_Custom_PropAscent(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Font_Get_Custom_PropLineHeight(object self)
 		{
-			int result = PInvokeCalls.Font_Get_Custom_PropLineHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Font_Get_Custom_PropLineHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Font_Get_Custom_PropFontSize(object self)
 		{
-			int result = PInvokeCalls.Font_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Font_Get_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Canvas_Get_Custom_PropRenderMode(object self)
 		{
-			int result = PInvokeCalls.Canvas_Get_Custom_PropRenderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Canvas_Get_Custom_PropRenderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Canvas_Get_Custom_PropRenderOrder(object self)
 		{
-			int result = PInvokeCalls.Canvas_Get_Custom_PropRenderOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Canvas_Get_Custom_PropRenderOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Canvas_Get_Custom_PropSortingOrder(object self)
 		{
-			int result = PInvokeCalls.Canvas_Get_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Canvas_Get_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int Canvas_Get_Custom_PropSortingLayerID(object self)
 		{
-			int result = PInvokeCalls.Canvas_Get_Custom_PropSortingLayerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.Canvas_Get_Custom_PropSortingLayerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int CanvasRenderer_Get_Custom_PropRelativeDepth(object self)
 		{
-			int result = PInvokeCalls.CanvasRenderer_Get_Custom_PropRelativeDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.CanvasRenderer_Get_Custom_PropRelativeDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		public static int CanvasRenderer_Get_Custom_PropAbsoluteDepth(object self)
 		{
-			int result = PInvokeCalls.CanvasRenderer_Get_Custom_PropAbsoluteDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.CanvasRenderer_Get_Custom_PropAbsoluteDepth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
 
 		/// <summary>
@@ -781,44 +703,37 @@ namespace JalriLin
 		/// </summary>
 		public static int SystemInfo_Get_Custom_PropProcessorCount()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropProcessorCount();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropProcessorCount();
 		}
 
 		public static int SystemInfo_Get_Custom_PropSystemMemorySize()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropSystemMemorySize();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropSystemMemorySize();
 		}
 
 		public static int SystemInfo_Get_Custom_PropGraphicsMemorySize()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsMemorySize();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsMemorySize();
 		}
 
 		public static int SystemInfo_Get_Custom_PropGraphicsDeviceID()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceID();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceID();
 		}
 
 		public static int SystemInfo_Get_Custom_PropGraphicsDeviceVendorID()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendorID();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendorID();
 		}
 
 		public static int SystemInfo_Get_Custom_PropGraphicsShaderLevel()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsShaderLevel();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsShaderLevel();
 		}
 
 		public static int SystemInfo_Get_Custom_PropSupportedRenderTargetCount()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropSupportedRenderTargetCount();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropSupportedRenderTargetCount();
 		}
 
 		/// <summary>
@@ -826,8 +741,7 @@ namespace JalriLin
 		/// </summary>
 		public static int SystemInfo_Get_Custom_PropSupportsStencil()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropSupportsStencil();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropSupportsStencil();
 		}
 
 		/// <summary>
@@ -836,20 +750,17 @@ namespace JalriLin
 		/// </summary>
 		public static int SystemInfo_Get_Custom_PropNpotSupport()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropNpotSupport();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropNpotSupport();
 		}
 
 		public static int SystemInfo_Get_Custom_PropDeviceType()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropDeviceType();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropDeviceType();
 		}
 
 		public static int SystemInfo_Get_Custom_PropMaxTextureSize()
 		{
-			int result = PInvokeCalls.SystemInfo_Get_Custom_PropMaxTextureSize();
-			return result;
+			return PInvokeCalls.SystemInfo_Get_Custom_PropMaxTextureSize();
 		}
 
 		/// <summary>
@@ -857,8 +768,7 @@ namespace JalriLin
 		/// </summary>
 		public static int Cursor_Get_Custom_PropLockState()
 		{
-			int result = PInvokeCalls.Cursor_Get_Custom_PropLockState();
-			return result;
+			return PInvokeCalls.Cursor_Get_Custom_PropLockState();
 		}
 	}
 }

@@ -15,8 +15,7 @@ namespace JalriLin
         {
             // The handle is read fresh on every call and nothing is cached here, so the native
             // side always sees the field's value at that moment.
-            float result = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -27,50 +26,42 @@ namespace JalriLin
         {
             // The float comes back exactly as the native call returns it. There is no conversion,
             // default or fallback, so handle 0 still yields whatever the native side produces.
-            float result = PInvokeCalls.Terrain_Get_Custom_PropTreeDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropTreeDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropTreeBillboardDistance(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropTreeBillboardDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropTreeBillboardDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropTreeCrossFadeLength(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropTreeCrossFadeLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropTreeCrossFadeLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropDetailObjectDistance(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropDetailObjectDensity(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropHeightmapPixelError(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropHeightmapPixelError(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropHeightmapPixelError(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropBasemapDistance(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropBasemapDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropBasemapDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Terrain_Get_Custom_PropLegacyShininess(object self)
         {
-            float result = PInvokeCalls.Terrain_Get_Custom_PropLegacyShininess(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Terrain_Get_Custom_PropLegacyShininess(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -80,38 +71,32 @@ namespace JalriLin
         /// </summary>
         public static float GUIText_Get_Custom_PropLineSpacing(object self)
         {
-            float result = PInvokeCalls.GUIText_Get_Custom_PropLineSpacing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.GUIText_Get_Custom_PropLineSpacing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float GUIText_Get_Custom_PropTabSize(object self)
         {
-            float result = PInvokeCalls.GUIText_Get_Custom_PropTabSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.GUIText_Get_Custom_PropTabSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float TextMesh_Get_Custom_PropOffsetZ(object self)
         {
-            float result = PInvokeCalls.TextMesh_Get_Custom_PropOffsetZ(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.TextMesh_Get_Custom_PropOffsetZ(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float TextMesh_Get_Custom_PropCharacterSize(object self)
         {
-            float result = PInvokeCalls.TextMesh_Get_Custom_PropCharacterSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.TextMesh_Get_Custom_PropCharacterSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float TextMesh_Get_Custom_PropLineSpacing(object self)
         {
-            float result = PInvokeCalls.TextMesh_Get_Custom_PropLineSpacing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.TextMesh_Get_Custom_PropLineSpacing(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float TextMesh_Get_Custom_PropTabSize(object self)
         {
-            float result = PInvokeCalls.TextMesh_Get_Custom_PropTabSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.TextMesh_Get_Custom_PropTabSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -120,20 +105,17 @@ namespace JalriLin
         /// </summary>
         public static float Canvas_Get_Custom_PropScaleFactor(object self)
         {
-            float result = PInvokeCalls.Canvas_Get_Custom_PropScaleFactor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Canvas_Get_Custom_PropScaleFactor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Canvas_Get_Custom_PropReferencePixelsPerUnit(object self)
         {
-            float result = PInvokeCalls.Canvas_Get_Custom_PropReferencePixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Canvas_Get_Custom_PropReferencePixelsPerUnit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static float Canvas_Get_Custom_PropPlaneDistance(object self)
         {
-            float result = PInvokeCalls.Canvas_Get_Custom_PropPlaneDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.Canvas_Get_Custom_PropPlaneDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -142,8 +124,7 @@ namespace JalriLin
         /// </summary>
         public static float CanvasGroup_Get_Custom_PropAlpha(object self)
         {
-            float result = PInvokeCalls.CanvasGroup_Get_Custom_PropAlpha(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.CanvasGroup_Get_Custom_PropAlpha(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -152,8 +133,7 @@ namespace JalriLin
         /// </summary>
         public static float CanvasRenderer_CUSTOM_GetAlpha(object self)
         {
-            float result = PInvokeCalls.CanvasRenderer_CUSTOM_GetAlpha(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return result;
+            return PInvokeCalls.CanvasRenderer_CUSTOM_GetAlpha(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>

@@ -83,26 +83,22 @@ namespace JalriLin
         /// </summary>
         public static float Mathf_CUSTOM_GammaToLinearSpace(float paramValue)
         {
-            float propertyResult = PInvokeCalls.Mathf_CUSTOM_GammaToLinearSpace(paramValue);
-            return propertyResult;
+            return PInvokeCalls.Mathf_CUSTOM_GammaToLinearSpace(paramValue);
         }
 
         public static float Mathf_CUSTOM_LinearToGammaSpace(float paramValue)
         {
-            float propertyResult = PInvokeCalls.Mathf_CUSTOM_LinearToGammaSpace(paramValue);
-            return propertyResult;
+            return PInvokeCalls.Mathf_CUSTOM_LinearToGammaSpace(paramValue);
         }
 
         public static float Mathf_CUSTOM_PerlinNoise(float x, float y)
         {
-            float propertyResult = PInvokeCalls.Mathf_CUSTOM_PerlinNoise(x, y);
-            return propertyResult;
+            return PInvokeCalls.Mathf_CUSTOM_PerlinNoise(x, y);
         }
 
         public static float Random_CUSTOM_Range(float min, float max)
         {
-            float propertyResult = PInvokeCalls.Random_CUSTOM_Range(min, max);
-            return propertyResult;
+            return PInvokeCalls.Random_CUSTOM_Range(min, max);
         }
 
         /// <summary>
@@ -111,14 +107,12 @@ namespace JalriLin
         /// </summary>
         public static ushort Mathf_CUSTOM_FloatToHalf(float val)
         {
-            ushort propertyResult = PInvokeCalls.Mathf_CUSTOM_FloatToHalf(val);
-            return propertyResult;
+            return PInvokeCalls.Mathf_CUSTOM_FloatToHalf(val);
         }
 
         public static float Mathf_CUSTOM_HalfToFloat(ushort val)
         {
-            float propertyResult = PInvokeCalls.Mathf_CUSTOM_HalfToFloat(val);
-            return propertyResult;
+            return PInvokeCalls.Mathf_CUSTOM_HalfToFloat(val);
         }
         
         /// <summary>
@@ -254,8 +248,7 @@ namespace JalriLin
                 // The ?? turns a null native result into String.Empty, so this method never
                 // returns null. Both strings are pinned in one statement, and each may
                 // independently arrive as a null pointer.
-                object result = PInvokeCalls.Material_CUSTOM_GetTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)tag_char, searchFallbacks, (int)defaultValue_char) ?? String.Empty;
-                return result;
+                return PInvokeCalls.Material_CUSTOM_GetTag(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)tag_char, searchFallbacks, (int)defaultValue_char) ?? String.Empty;
             }
         }
 
@@ -279,20 +272,17 @@ namespace JalriLin
         /// </summary>
         public static bool ShaderVariantCollection_CUSTOM_AddInternal(object self, object shader, int passType, object keywords)
         {
-            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
-            return result;
+            return PInvokeCalls.ShaderVariantCollection_CUSTOM_AddInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
         }
 
         public static bool ShaderVariantCollection_CUSTOM_RemoveInternal(object self, object shader, int passType, object keywords)
         {
-            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
-            return result;
+            return PInvokeCalls.ShaderVariantCollection_CUSTOM_RemoveInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
         }
 
         public static bool ShaderVariantCollection_CUSTOM_ContainsInternal(object self, object shader, int passType, object keywords)
         {
-            bool result = PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
-            return result;
+            return PInvokeCalls.ShaderVariantCollection_CUSTOM_ContainsInternal(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, shader == null ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, passType, GCHandledObjects.ArrayToGCHandle(keywords));
         }
 
         /// <summary>
@@ -312,8 +302,7 @@ namespace JalriLin
         /// </summary>
         public static object Sprite_CUSTOM_INTERNAL_CALL_Create(object texture, int rect, int pivot, float pixelsPerUnit, uint extrude, int meshType, int border)
         {
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture == null ? 0 : ((UnityEngine.Object)texture).m_CachedPtr, rect, pivot, pixelsPerUnit, extrude, meshType, border));
-            return result;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture == null ? 0 : ((UnityEngine.Object)texture).m_CachedPtr, rect, pivot, pixelsPerUnit, extrude, meshType, border));
         }
 
         /// <summary>
@@ -380,8 +369,7 @@ namespace JalriLin
         {
             fixed (char* name_char = name, domain_char = domain, signature_char = signature)
             {
-                bool result = PInvokeCalls.Caching_CUSTOM_Authorize((int)name_char, (int)domain_char, size, expiration, (int)signature_char);
-                return result;
+                return PInvokeCalls.Caching_CUSTOM_Authorize((int)name_char, (int)domain_char, size, expiration, (int)signature_char);
             }
         }
 
@@ -391,20 +379,17 @@ namespace JalriLin
         /// </summary>
         public static long Caching_Get_Custom_PropSpaceFree()
         {
-            long propertyResult = PInvokeCalls.Caching_Get_Custom_PropSpaceFree();
-            return propertyResult;
+            return PInvokeCalls.Caching_Get_Custom_PropSpaceFree();
         }
 
         public static long Caching_Get_Custom_PropMaximumAvailableDiskSpace()
         {
-            long propertyResult = PInvokeCalls.Caching_Get_Custom_PropMaximumAvailableDiskSpace();
-            return propertyResult;
+            return PInvokeCalls.Caching_Get_Custom_PropMaximumAvailableDiskSpace();
         }
 
         public static long Caching_Get_Custom_PropSpaceOccupied()
         {
-            long propertyResult = PInvokeCalls.Caching_Get_Custom_PropSpaceOccupied();
-            return propertyResult;
+            return PInvokeCalls.Caching_Get_Custom_PropSpaceOccupied();
         }
 
         /// <summary>
@@ -423,8 +408,7 @@ namespace JalriLin
         {
             fixed (char* monoLevelName_char = monoLevelName)
             {
-                object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_LoadLevelAsync((int)monoLevelName_char, index, additive, mustCompleteNextFrame));
-                return result;
+                return GCHandledObjects.GCHandleToObject(PInvokeCalls.Application_CUSTOM_LoadLevelAsync((int)monoLevelName_char, index, additive, mustCompleteNextFrame));
             }
         }
 
@@ -447,14 +431,12 @@ namespace JalriLin
         /// </summary>
         public static object Camera_CUSTOM_INTERNAL_CALL_RaycastTry(object self, int ray, float distance, int layerMask)
         {
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
-            return result;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
         }
 
         public static object Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(object self, int ray, float distance, int layerMask)
         {
-            object result = GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
-            return result;
+            return GCHandledObjects.GCHandleToObject(PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, ray, distance, layerMask));
         }
 
         /// <summary>
@@ -463,8 +445,7 @@ namespace JalriLin
         /// </summary>
         public static object Physics_CUSTOM_INTERNAL_CALL_RaycastAll(int origin, int direction, float maxDistance, int layermask)
         {
-            object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_RaycastAll(origin, direction, maxDistance, layermask));
-            return result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_RaycastAll(origin, direction, maxDistance, layermask));
         }
 
         /// <summary>
@@ -480,8 +461,7 @@ namespace JalriLin
         /// </summary>
         public static int Display_CUSTOM_RelativeMouseAtImpl(int x, int y, int rx, int ry)
         {
-            int propertyResult = PInvokeCalls.Display_CUSTOM_RelativeMouseAtImpl(x, y, rx, ry);
-            return propertyResult;
+            return PInvokeCalls.Display_CUSTOM_RelativeMouseAtImpl(x, y, rx, ry);
         }
 
         /// <summary>
@@ -534,8 +514,7 @@ namespace JalriLin
         /// </summary>
         public static object WebCamTexture_CUSTOM_GetPixels32(object self, object colors)
         {
-            object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors)));
-            return result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(colors)));
         }
 
         /// <summary>
@@ -703,8 +682,7 @@ namespace JalriLin
         {
             fixed (char* key_char = key)
             {
-                bool result = PInvokeCalls.PlayerPrefs_CUSTOM_TrySetFloat((int)key_char, paramValue);
-                return result;
+                return PInvokeCalls.PlayerPrefs_CUSTOM_TrySetFloat((int)key_char, paramValue);
             }
         }
 
@@ -716,8 +694,7 @@ namespace JalriLin
         {
             fixed (char* key_char = key)
             {
-                float result = PInvokeCalls.PlayerPrefs_CUSTOM_GetFloat((int)key_char, defaultValue);
-                return result;
+                return PInvokeCalls.PlayerPrefs_CUSTOM_GetFloat((int)key_char, defaultValue);
             }
         }
 
@@ -727,32 +704,27 @@ namespace JalriLin
         /// </summary>
         public static float SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
-            return result;
+            return PInvokeCalls.SpringJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
         }
 
         public static float DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
-            return result;
+            return PInvokeCalls.DistanceJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
         }
 
         public static float HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
-            return result;
+            return PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetReactionTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
         }
 
         public static float HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(object self, float timeStep)
         {
-            float result = PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
-            return result;
+            return PInvokeCalls.HingeJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
         }
 
         public static float SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(object self, float timeStep)
         {
-            float result = PInvokeCalls.SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
-            return result;
+            return PInvokeCalls.SliderJoint2D_CUSTOM_INTERNAL_CALL_GetMotorForce(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, timeStep);
         }
     }
 }

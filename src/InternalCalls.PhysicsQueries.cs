@@ -13,20 +13,17 @@ public static partial class InternalCalls
 	/// pass through unchanged.
 	/// </summary>
 	public static float WheelJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque(object self, float timeStep){
-		float scriptReturn = PInvokeCalls.WheelJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), timeStep);
-		return scriptReturn;
+		return PInvokeCalls.WheelJoint2D_CUSTOM_INTERNAL_CALL_GetMotorTorque((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), timeStep);
 
 	}
 
 	public static bool Motion_CUSTOM_ValidateIfRetargetable(object self, bool val){
-		bool scriptReturn = PInvokeCalls.Motion_CUSTOM_ValidateIfRetargetable((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), val);
-		return scriptReturn;
+		return PInvokeCalls.Motion_CUSTOM_ValidateIfRetargetable((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), val);
 
 	}
 
 	public static bool Toast_CUSTOM_GetDismissed(int id, bool byUser){
-		bool scriptReturn = PInvokeCalls.Toast_CUSTOM_GetDismissed(id, byUser);
-		return scriptReturn;
+		return PInvokeCalls.Toast_CUSTOM_GetDismissed(id, byUser);
 
 	}
 
@@ -55,22 +52,19 @@ public static partial class InternalCalls
 		// A null native result becomes string.Empty, so callers always get a non-null object and
 		// cannot tell "no result" from an empty string. Both argument arrays go as array handles,
 		// and this method does not free them.
-		object scriptReturn = PInvokeCalls.Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTile(GCHandledObjects.ArrayToGCHandle(sargs), GCHandledObjects.ArrayToGCHandle(bargs), backgroundColor, foregroundText) ?? string.Empty;
-					return scriptReturn;
+		return PInvokeCalls.Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTile(GCHandledObjects.ArrayToGCHandle(sargs), GCHandledObjects.ArrayToGCHandle(bargs), backgroundColor, foregroundText) ?? string.Empty;
 
 	}
 
 	public static object Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTilePoint(object sargs, object bargs, int backgroundColor, int foregroundText, int pos){
 		// Same null-to-empty rule as CreateOrUpdateSecondaryTile. pos is forwarded unchanged.
-		object scriptReturn = PInvokeCalls.Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTilePoint(GCHandledObjects.ArrayToGCHandle(sargs), GCHandledObjects.ArrayToGCHandle(bargs), backgroundColor, foregroundText, pos) ?? string.Empty;
-					return scriptReturn;
+		return PInvokeCalls.Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTilePoint(GCHandledObjects.ArrayToGCHandle(sargs), GCHandledObjects.ArrayToGCHandle(bargs), backgroundColor, foregroundText, pos) ?? string.Empty;
 
 	}
 
 	public static object Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTileArea(object sargs, object bargs, int backgroundColor, int foregroundText, int area){
 		// Same null-to-empty rule as CreateOrUpdateSecondaryTile. area is forwarded unchanged.
-		object scriptReturn = PInvokeCalls.Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTileArea(GCHandledObjects.ArrayToGCHandle(sargs), GCHandledObjects.ArrayToGCHandle(bargs), backgroundColor, foregroundText, area) ?? string.Empty;
-					return scriptReturn;
+		return PInvokeCalls.Tile_CUSTOM_INTERNAL_CALL_CreateOrUpdateSecondaryTileArea(GCHandledObjects.ArrayToGCHandle(sargs), GCHandledObjects.ArrayToGCHandle(bargs), backgroundColor, foregroundText, area) ?? string.Empty;
 
 	}
 
@@ -83,8 +77,7 @@ public static partial class InternalCalls
 	}
 
 	public static uint ParticleSystem_Get_Custom_PropRandomSeed(object self){
-		uint scriptReturn = PInvokeCalls.ParticleSystem_Get_Custom_PropRandomSeed((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-		return scriptReturn;
+		return PInvokeCalls.ParticleSystem_Get_Custom_PropRandomSeed((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
 
 	}
 
@@ -96,8 +89,7 @@ public static partial class InternalCalls
 	public static int ParticleSystem_CUSTOM_GetParticles(object self, object particles){
 		// The caller's particles array goes as an array handle for native code to fill. The int
 		// returned is the count native code reports, which can be less than the array length.
-		int scriptReturn = PInvokeCalls.ParticleSystem_CUSTOM_GetParticles((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), GCHandledObjects.ArrayToGCHandle(particles));
-		return scriptReturn;
+		return PInvokeCalls.ParticleSystem_CUSTOM_GetParticles((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), GCHandledObjects.ArrayToGCHandle(particles));
 
 	}
 
@@ -107,8 +99,7 @@ public static partial class InternalCalls
 	}
 
 	public static int ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEvents(object ps, object go, object collisionEvents){
-		int scriptReturn = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEvents((ps == null ? 0 : ((UnityEngine.Object)ps).m_CachedPtr), (go == null ? 0 : ((UnityEngine.Object)go).m_CachedPtr), GCHandledObjects.ArrayToGCHandle(collisionEvents));
-		return scriptReturn;
+		return PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEvents((ps == null ? 0 : ((UnityEngine.Object)ps).m_CachedPtr), (go == null ? 0 : ((UnityEngine.Object)go).m_CachedPtr), GCHandledObjects.ArrayToGCHandle(collisionEvents));
 
 	}
 
@@ -117,40 +108,34 @@ public static partial class InternalCalls
 	/// bool result only says whether something was hit; hit details come back through hitInfo.
 	/// </summary>
 	public static bool Physics_CUSTOM_INTERNAL_CALL_Internal_Raycast(int origin, int direction, int hitInfo, float maxDistance, int layermask){
-		bool scriptReturn = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_Raycast(origin, direction, hitInfo, maxDistance, layermask);
-		return scriptReturn;
+		return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_Raycast(origin, direction, hitInfo, maxDistance, layermask);
 
 	}
 
 	public static bool Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCast(int point1, int point2, float radius, int direction, int hitInfo, float maxDistance, int layermask){
-		bool scriptReturn = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCast(point1, point2, radius, direction, hitInfo, maxDistance, layermask);
-		return scriptReturn;
+		return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCast(point1, point2, radius, direction, hitInfo, maxDistance, layermask);
 
 	}
 
 	public static object Physics_CUSTOM_INTERNAL_CALL_OverlapSphere(int position, float radius, int layerMask){
 		// The result handle becomes a managed array through GCHandleToPinnedArrayObject. All the
 		// "All" queries below use the same conversion.
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_OverlapSphere(position, radius, layerMask));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_OverlapSphere(position, radius, layerMask));
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionAll(int ray, float distance, int layerMask){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionAll(ray, distance, layerMask));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionAll(ray, distance, layerMask));
 
 	}
 
 	public static object Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAll(int point1, int point2, float radius, int direction, float maxDistance, int layermask){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAll(point1, point2, radius, direction, maxDistance, layermask));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAll(point1, point2, radius, direction, maxDistance, layermask));
 
 	}
 
 	public static bool Physics_CUSTOM_INTERNAL_CALL_CheckSphere(int position, float radius, int layerMask){
-		bool scriptReturn = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckSphere(position, radius, layerMask);
-		return scriptReturn;
+		return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckSphere(position, radius, layerMask);
 
 	}
 
@@ -175,14 +160,12 @@ public static partial class InternalCalls
 	}
 
 	public static bool Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest(object self, int direction, int hitInfo, float maxDistance){
-		bool scriptReturn = PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), direction, hitInfo, maxDistance);
-		return scriptReturn;
+		return PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), direction, hitInfo, maxDistance);
 
 	}
 
 	public static object Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(object self, int direction, float maxDistance){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), direction, maxDistance));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), direction, maxDistance));
 
 	}
 
@@ -251,36 +234,31 @@ public static partial class InternalCalls
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_LinecastAll(int start, int end, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_LinecastAll(start, end, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_LinecastAll(start, end, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_OverlapArea(int pointA, int pointB, int layerMask, float minDepth, float maxDepth){
 		// Single-hit overlap queries return one object through GCHandleToObject, not an array.
 		// OverlapPoint and OverlapCircle do the same.
-		object scriptReturn = GCHandledObjects.GCHandleToObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapArea(pointA, pointB, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapArea(pointA, pointB, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaAll(int pointA, int pointB, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaAll(pointA, pointB, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaAll(pointA, pointB, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_LinecastNonAlloc(int start, int end, object results, int layerMask, float minDepth, float maxDepth){
 		// NonAlloc variants fill the caller's results array through its handle and return the
 		// number of entries written. They do not allocate a new array.
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_LinecastNonAlloc(start, end, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_LinecastNonAlloc(start, end, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaNonAlloc(int pointA, int pointB, object results, int layerMask, float minDepth, float maxDepth){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaNonAlloc(pointA, pointB, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapAreaNonAlloc(pointA, pointB, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
 
 	}
 
@@ -292,14 +270,12 @@ public static partial class InternalCalls
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_RaycastAll(int origin, int direction, float distance, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_RaycastAll(origin, direction, distance, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_RaycastAll(origin, direction, distance, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_RaycastNonAlloc(int origin, int direction, object results, float distance, int layerMask, float minDepth, float maxDepth){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_RaycastNonAlloc(origin, direction, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_RaycastNonAlloc(origin, direction, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask, minDepth, maxDepth);
 
 	}
 
@@ -309,14 +285,12 @@ public static partial class InternalCalls
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_CircleCastAll(int origin, float radius, int direction, float distance, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_CircleCastAll(origin, radius, direction, distance, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_CircleCastAll(origin, radius, direction, distance, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_CircleCastNonAlloc(int origin, float radius, int direction, object results, float distance, int layerMask, float minDepth, float maxDepth){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_CircleCastNonAlloc(origin, radius, direction, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_CircleCastNonAlloc(origin, radius, direction, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask, minDepth, maxDepth);
 
 	}
 
@@ -326,56 +300,47 @@ public static partial class InternalCalls
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_BoxCastAll(int origin, int size, float angle, int direction, float distance, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_BoxCastAll(origin, size, angle, direction, distance, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_BoxCastAll(origin, size, angle, direction, distance, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_BoxCastNonAlloc(int origin, int size, float angle, int direction, object results, float distance, int layerMask, float minDepth, float maxDepth){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_BoxCastNonAlloc(origin, size, angle, direction, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_BoxCastNonAlloc(origin, size, angle, direction, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask, minDepth, maxDepth);
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionNonAlloc(int ray, object results, float distance, int layerMask){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionNonAlloc(ray, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionNonAlloc(ray, GCHandledObjects.ArrayToGCHandle(results), distance, layerMask);
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_OverlapPoint(int point, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapPoint(point, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapPoint(point, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointAll(int point, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointAll(point, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointAll(point, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointNonAlloc(int point, object results, int layerMask, float minDepth, float maxDepth){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointNonAlloc(point, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapPointNonAlloc(point, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircle(int point, float radius, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircle(point, radius, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircle(point, radius, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static object Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleAll(int point, float radius, int layerMask, float minDepth, float maxDepth){
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleAll(point, radius, layerMask, minDepth, maxDepth));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleAll(point, radius, layerMask, minDepth, maxDepth));
 
 	}
 
 	public static int Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleNonAlloc(int point, float radius, object results, int layerMask, float minDepth, float maxDepth){
-		int scriptReturn = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleNonAlloc(point, radius, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
-		return scriptReturn;
+		return PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCircleNonAlloc(point, radius, GCHandledObjects.ArrayToGCHandle(results), layerMask, minDepth, maxDepth);
 
 	}
 
@@ -420,8 +385,7 @@ public static partial class InternalCalls
 	public static double AudioSettings_Get_Custom_PropDspTime(){
 		// In Unity's API this is the audio DSP clock in seconds, a double. PlayScheduled and the
 		// scheduled start and end times take values on that clock.
-		double scriptReturn = PInvokeCalls.AudioSettings_Get_Custom_PropDspTime();
-		return scriptReturn;
+		return PInvokeCalls.AudioSettings_Get_Custom_PropDspTime();
 
 	}
 
@@ -474,8 +438,7 @@ public static partial class InternalCalls
 		unsafe { fixed(char* deviceNamePtr = deviceName){
 			// In Unity's API the recording buffer is lengthSec × frequency samples. For example,
 			// 10 s at 44100 Hz gives 441000 samples per channel.
-			object returnValue = GCHandledObjects.GCHandleToObject(PInvokeCalls.Microphone_CUSTOM_Start(((int)deviceNamePtr), loop, lengthSec, frequency));
-			return returnValue;
+			return GCHandledObjects.GCHandleToObject(PInvokeCalls.Microphone_CUSTOM_Start(((int)deviceNamePtr), loop, lengthSec, frequency));
 			}
 		}
  	}
@@ -491,8 +454,7 @@ public static partial class InternalCalls
 		unsafe { fixed(char* namePtr = name){
 			// The result is read while name is still pinned, and the return inside the block then
 			// releases the pin.
-			bool returnValue = PInvokeCalls.AudioMixer_CUSTOM_SetFloat((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), ((int)namePtr), paramValue);
-			return returnValue;
+			return PInvokeCalls.AudioMixer_CUSTOM_SetFloat((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), ((int)namePtr), paramValue);
 			}
 		}
  	}
@@ -500,31 +462,27 @@ public static partial class InternalCalls
 	public static object WebCamTexture_CUSTOM_GetPixels(object self, int x, int y, int blockWidth, int blockHeight){
 		// The pixel block is read through the cached pointer, and the returned handle becomes a
 		// managed array.
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), x, y, blockWidth, blockHeight));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), x, y, blockWidth, blockHeight));
 
 	}
 
 	public static object TerrainData_CUSTOM_GetHeights(object self, int xBase, int yBase, int width, int height){
 		// In Unity's API the heights block is indexed [y, x]. For example, width 4 and height 3
 		// give a 3×4 array of 12 samples.
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetHeights((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), xBase, yBase, width, height));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetHeights((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), xBase, yBase, width, height));
 
 	}
 
 	public static object TerrainData_CUSTOM_GetSupportedLayers(object self, int xBase, int yBase, int totalWidth, int totalHeight){
 		// The region is forwarded unchanged. The array shape comes from what native code returns.
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetSupportedLayers((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), xBase, yBase, totalWidth, totalHeight));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetSupportedLayers((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), xBase, yBase, totalWidth, totalHeight));
 
 	}
 
 	public static object TerrainData_CUSTOM_GetAlphamaps(object self, int x, int y, int width, int height){
 		// In Unity's API alphamaps are indexed [y, x, layer]. For example, a 2×2 region with 3
 		// layers gives 12 weights.
-		object scriptReturn = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetAlphamaps((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), x, y, width, height));
-					return scriptReturn;
+		return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetAlphamaps((self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), x, y, width, height));
 
 	}
 }

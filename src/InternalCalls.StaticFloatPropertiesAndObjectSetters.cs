@@ -13,182 +13,152 @@ namespace JalriLin
 		/// </summary>
 		public static float Time_Get_Custom_PropUnscaledDeltaTime()
 		{
-			var ret = PInvokeCalls.Time_Get_Custom_PropUnscaledDeltaTime();
-			return ret;
+			return PInvokeCalls.Time_Get_Custom_PropUnscaledDeltaTime();
 		}
 		
 		public static float Time_Get_Custom_PropFixedDeltaTime()
 		{
-			var ret = PInvokeCalls.Time_Get_Custom_PropFixedDeltaTime();
-			return ret;
+			return PInvokeCalls.Time_Get_Custom_PropFixedDeltaTime();
 		}
 		
 		public static float Time_Get_Custom_PropMaximumDeltaTime()
 		{
-			var ret = PInvokeCalls.Time_Get_Custom_PropMaximumDeltaTime();
-			return ret;
+			return PInvokeCalls.Time_Get_Custom_PropMaximumDeltaTime();
 		}
 		
 		public static float Time_Get_Custom_PropSmoothDeltaTime()
 		{
-			var ret = PInvokeCalls.Time_Get_Custom_PropSmoothDeltaTime();
-			return ret;
+			return PInvokeCalls.Time_Get_Custom_PropSmoothDeltaTime();
 		}
 		
 		public static float Time_Get_Custom_PropTimeScale()
 		{
-			var ret = PInvokeCalls.Time_Get_Custom_PropTimeScale();
-			return ret;
+			return PInvokeCalls.Time_Get_Custom_PropTimeScale();
 		}
 		
 		public static float Time_Get_Custom_PropRealtimeSinceStartup()
 		{
-			var ret = PInvokeCalls.Time_Get_Custom_PropRealtimeSinceStartup();
-			return ret;
+			return PInvokeCalls.Time_Get_Custom_PropRealtimeSinceStartup();
 		}
 		
 		public static float Random_Get_Custom_PropValue()
 		{
-			var ret = PInvokeCalls.Random_Get_Custom_PropValue();
-			return ret;
+			return PInvokeCalls.Random_Get_Custom_PropValue();
 		}
 		
 		public static float DynamicGI_Get_Custom_PropIndirectScale()
 		{
-			var ret = PInvokeCalls.DynamicGI_Get_Custom_PropIndirectScale();
-			return ret;
+			return PInvokeCalls.DynamicGI_Get_Custom_PropIndirectScale();
 		}
 		
 		public static float DynamicGI_Get_Custom_PropUpdateThreshold()
 		{
-			var ret = PInvokeCalls.DynamicGI_Get_Custom_PropUpdateThreshold();
-			return ret;
+			return PInvokeCalls.DynamicGI_Get_Custom_PropUpdateThreshold();
 		}
 		
 		public static float Physics_Get_Custom_PropMinPenetrationForPenalty()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropMinPenetrationForPenalty();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropMinPenetrationForPenalty();
 		}
 		
 		public static float Physics_Get_Custom_PropDefaultContactOffset()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropDefaultContactOffset();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropDefaultContactOffset();
 		}
 		
 		public static float Physics_Get_Custom_PropBounceThreshold()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropBounceThreshold();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropBounceThreshold();
 		}
 		
 		public static float Physics_Get_Custom_PropSleepVelocity()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropSleepVelocity();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropSleepVelocity();
 		}
 		
 		public static float Physics_Get_Custom_PropSleepAngularVelocity()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropSleepAngularVelocity();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropSleepAngularVelocity();
 		}
 		
 		public static float Physics_Get_Custom_PropMaxAngularVelocity()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropMaxAngularVelocity();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropMaxAngularVelocity();
 		}
 		
 		public static float Physics_Get_Custom_PropSleepThreshold()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropSleepThreshold();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropSleepThreshold();
 		}
 		
 		public static float Physics_Get_Custom_PropPenetrationPenaltyForce()
 		{
-			var ret = PInvokeCalls.Physics_Get_Custom_PropPenetrationPenaltyForce();
-			return ret;
+			return PInvokeCalls.Physics_Get_Custom_PropPenetrationPenaltyForce();
 		}
 		
 		public static float Physics2D_Get_Custom_PropVelocityThreshold()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropVelocityThreshold();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropVelocityThreshold();
 		}
 		
 		public static float Physics2D_Get_Custom_PropMaxLinearCorrection()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropMaxLinearCorrection();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropMaxLinearCorrection();
 		}
 		
 		public static float Physics2D_Get_Custom_PropMaxAngularCorrection()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropMaxAngularCorrection();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropMaxAngularCorrection();
 		}
 		
 		public static float Physics2D_Get_Custom_PropMaxTranslationSpeed()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropMaxTranslationSpeed();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropMaxTranslationSpeed();
 		}
 		
 		public static float Physics2D_Get_Custom_PropMaxRotationSpeed()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropMaxRotationSpeed();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropMaxRotationSpeed();
 		}
 		
 		public static float Physics2D_Get_Custom_PropMinPenetrationForPenalty()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropMinPenetrationForPenalty();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropMinPenetrationForPenalty();
 		}
 		
 		public static float Physics2D_Get_Custom_PropBaumgarteScale()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropBaumgarteScale();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropBaumgarteScale();
 		}
 		
 		public static float Physics2D_Get_Custom_PropBaumgarteTOIScale()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropBaumgarteTOIScale();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropBaumgarteTOIScale();
 		}
 		
 		public static float Physics2D_Get_Custom_PropTimeToSleep()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropTimeToSleep();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropTimeToSleep();
 		}
 		
 		public static float Physics2D_Get_Custom_PropLinearSleepTolerance()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropLinearSleepTolerance();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropLinearSleepTolerance();
 		}
 		
 		public static float Physics2D_Get_Custom_PropAngularSleepTolerance()
 		{
-			var ret = PInvokeCalls.Physics2D_Get_Custom_PropAngularSleepTolerance();
-			return ret;
+			return PInvokeCalls.Physics2D_Get_Custom_PropAngularSleepTolerance();
 		}
 		
 		public static float NavMesh_CUSTOM_GetAvoidancePredictionTime()
 		{
-			var ret = PInvokeCalls.NavMesh_CUSTOM_GetAvoidancePredictionTime();
-			return ret;
+			return PInvokeCalls.NavMesh_CUSTOM_GetAvoidancePredictionTime();
 		}
 		
 		public static float AudioListener_Get_Custom_PropVolume()
 		{
-			var ret = PInvokeCalls.AudioListener_Get_Custom_PropVolume();
-			return ret;
+			return PInvokeCalls.AudioListener_Get_Custom_PropVolume();
 		}
 		
 		/// <summary>

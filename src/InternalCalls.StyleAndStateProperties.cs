@@ -140,19 +140,19 @@ namespace JalriLin
         /// call and the return sit inside it. A null text gives a null pointer, so native code
         /// receives zero. Only the pointer and width are passed, not a length.
         /// </summary>
-        public static unsafe int GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(int target, string text, float width) { fixed (char* text_ptr = text) { int returnValue = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(target, ((int) text_ptr), width); return returnValue; } }
+        public static unsafe int GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(int target, string text, float width) { fixed (char* text_ptr = text) { return PInvokeCalls.GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(target, ((int) text_ptr), width); } }
 
         public static float GUIStyle_CUSTOM_Internal_CalcHeight(int target, object content, float width) { System.IntPtr handlePtr = WinRTBridge.GCHandledObjects.ObjectToGCHandle(content); float returnValue = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target, handlePtr, width); WinRTBridge.GCHandledObjects.FreeGCHandledObject(handlePtr); return returnValue; }
         /// <summary>
         /// The path is pinned only for the duration of the call. The bool result is read inside the
         /// fixed block and returned from there.
         /// </summary>
-        public static unsafe bool Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(string path, int bgColor, int controlMode, int scalingMode) { fixed (char* path_ptr = path) { bool returnValue = PInvokeCalls.Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(((int) path_ptr), bgColor, controlMode, scalingMode); return returnValue; } }
+        public static unsafe bool Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(string path, int bgColor, int controlMode, int scalingMode) { fixed (char* path_ptr = path) { return PInvokeCalls.Handheld_CUSTOM_INTERNAL_CALL_PlayFullScreenMovie(((int) path_ptr), bgColor, controlMode, scalingMode); } }
         /// <summary>
         /// All arguments are plain ints, so nothing is pinned or wrapped in a handle, and the call
         /// passes straight through.
         /// </summary>
-        public static bool NavMesh_CUSTOM_INTERNAL_CALL_Raycast(int sourcePosition, int targetPosition, int hit, int areaMask) { bool returnValue = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_Raycast(sourcePosition, targetPosition, hit, areaMask); return returnValue; }
+        public static bool NavMesh_CUSTOM_INTERNAL_CALL_Raycast(int sourcePosition, int targetPosition, int hit, int areaMask) { return PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_Raycast(sourcePosition, targetPosition, hit, areaMask); }
         /// <summary>
         /// The native result is converted to char here, so the caller gets a UTF-16 code unit. The
         /// setter below passes the char through without conversion.

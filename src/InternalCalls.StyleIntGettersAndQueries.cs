@@ -12,8 +12,7 @@ namespace JalriLin
 		/// </summary>
 		public static bool NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(int sourcePosition, int hit, int areaMask)
 		{
-			bool result = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(sourcePosition, hit, areaMask);
-			return result;
+			return PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge(sourcePosition, hit, areaMask);
 		}
 
 
@@ -31,8 +30,7 @@ namespace JalriLin
 					// A null mixer is sent as native pointer 0. Any non-null value that is not a
 					// UnityEngine.Object throws InvalidCastException at the cast, before native
 					// code runs.
-					bool result = PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)namePointer, paramValue);
-					return result;
+					return PInvokeCalls.AudioMixer_CUSTOM_GetFloat(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)namePointer, paramValue);
 				}
 			}
 		}
@@ -48,8 +46,7 @@ namespace JalriLin
 				// pointer 0.
 				fixed(char* animationPointer = animation)
 				{
-					bool result = PInvokeCalls.Animation_CUSTOM_Play(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)animationPointer, mode);
-					return result;
+					return PInvokeCalls.Animation_CUSTOM_Play(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)animationPointer, mode);
 				}
 			}
 		}
@@ -60,8 +57,7 @@ namespace JalriLin
 		{
 			// A null animator is sent as pointer 0. The layer index and state id reach native code
 			// unchecked.
-			bool result = PInvokeCalls.Animator_CUSTOM_HasState(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex, stateID);
-			return result;
+			return PInvokeCalls.Animator_CUSTOM_HasState(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layerIndex, stateID);
 		}
 
 
@@ -70,8 +66,7 @@ namespace JalriLin
 		{
 			// rect and cam each become pointer 0 when null. The screen point is forwarded as an
 			// int without change.
-			bool result = PInvokeCalls.RectTransformUtility_CUSTOM_INTERNAL_CALL_RectangleContainsScreenPoint(rect != null ? ((UnityEngine.Object)rect).m_CachedPtr : 0, screenPoint, cam != null ? ((UnityEngine.Object)cam).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.RectTransformUtility_CUSTOM_INTERNAL_CALL_RectangleContainsScreenPoint(rect != null ? ((UnityEngine.Object)rect).m_CachedPtr : 0, screenPoint, cam != null ? ((UnityEngine.Object)cam).m_CachedPtr : 0);
 		}
 
 
@@ -81,8 +76,7 @@ namespace JalriLin
 			// The textures array goes across as an array handle. The native result comes back as a
 			// handle and is turned into a managed array by GCHandleToPinnedArrayObject. A null
 			// self is sent as 0.
-			object result = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Texture2D_CUSTOM_PackTextures(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, GCHandledObjects.ArrayToGCHandle(textures), padding, maximumAtlasSize, makeNoLongerReadable));
-			return result;
+			return GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Texture2D_CUSTOM_PackTextures(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, GCHandledObjects.ArrayToGCHandle(textures), padding, maximumAtlasSize, makeNoLongerReadable));
 		}
 
 
@@ -228,24 +222,21 @@ namespace JalriLin
 		{
 			// src, dst and target each map null to pointer 0 independently. Non-null values must
 			// be UnityEngine.Object or the cast throws.
-			bool result = PInvokeCalls.ReflectionProbe_CUSTOM_BlendCubemap(src != null ? ((UnityEngine.Object)src).m_CachedPtr : 0, dst != null ? ((UnityEngine.Object)dst).m_CachedPtr : 0, blend, target != null ? ((UnityEngine.Object)target).m_CachedPtr : 0);
-			return result;
+			return PInvokeCalls.ReflectionProbe_CUSTOM_BlendCubemap(src != null ? ((UnityEngine.Object)src).m_CachedPtr : 0, dst != null ? ((UnityEngine.Object)dst).m_CachedPtr : 0, blend, target != null ? ((UnityEngine.Object)target).m_CachedPtr : 0);
 		}
 
 
 
 		public static bool Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTest(int origin, int direction, float maxDistance, int layermask)
 		{
-			bool result = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTest(origin, direction, maxDistance, layermask);
-			return result;
+			return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTest(origin, direction, maxDistance, layermask);
 		}
 
 
 
 		public static bool Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(int start, int end, float radius, int layermask)
 		{
-			bool result = PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(start, end, radius, layermask);
-			return result;
+			return PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(start, end, radius, layermask);
 		}
 
 
@@ -253,16 +244,14 @@ namespace JalriLin
 		public static bool NavMeshAgent_CUSTOM_SamplePathPosition(object self, int areaMask, float maxDistance, int hit)
 		{
 			// A null agent is sent as pointer 0. The hit argument is passed through as an int.
-			bool result = PInvokeCalls.NavMeshAgent_CUSTOM_SamplePathPosition(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, areaMask, maxDistance, hit);
-			return result;
+			return PInvokeCalls.NavMeshAgent_CUSTOM_SamplePathPosition(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, areaMask, maxDistance, hit);
 		}
 
 
 
 		public static bool NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(int sourcePosition, int hit, float maxDistance, int areaMask)
 		{
-			bool result = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(sourcePosition, hit, maxDistance, areaMask);
-			return result;
+			return PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(sourcePosition, hit, maxDistance, areaMask);
 		}
 
 
@@ -312,8 +301,7 @@ namespace JalriLin
 		{
 			// The data array is passed as a handle, and the bool result from native code is
 			// returned unchanged.
-			bool result = PInvokeCalls.AudioClip_CUSTOM_GetData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, GCHandledObjects.ArrayToGCHandle(data), offsetSamples);
-			return result;
+			return PInvokeCalls.AudioClip_CUSTOM_GetData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, GCHandledObjects.ArrayToGCHandle(data), offsetSamples);
 		}
 
 
@@ -321,8 +309,7 @@ namespace JalriLin
 		public static bool AudioClip_CUSTOM_SetData(object self, object data, int offsetSamples)
 		{
 			// This mirrors GetData, passing the array handle and the sample offset to native code.
-			bool result = PInvokeCalls.AudioClip_CUSTOM_SetData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, GCHandledObjects.ArrayToGCHandle(data), offsetSamples);
-			return result;
+			return PInvokeCalls.AudioClip_CUSTOM_SetData(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, GCHandledObjects.ArrayToGCHandle(data), offsetSamples);
 		}
 
 
@@ -388,8 +375,7 @@ namespace JalriLin
 
 		public static int GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(int hint, int focusType, int rect)
 		{
-			int result = PInvokeCalls.GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(hint, focusType, rect);
-			return result;
+			return PInvokeCalls.GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(hint, focusType, rect);
 		}
 
 
@@ -642,8 +628,7 @@ namespace JalriLin
 		{
 			// The cameras array goes across as an array handle. The int result comes straight from
 			// native code and is not checked here.
-			int result = PInvokeCalls.Camera_CUSTOM_GetAllCameras(GCHandledObjects.ArrayToGCHandle(cameras));
-			return result;
+			return PInvokeCalls.Camera_CUSTOM_GetAllCameras(GCHandledObjects.ArrayToGCHandle(cameras));
 		}
 
 

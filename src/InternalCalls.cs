@@ -35,13 +35,11 @@ namespace JalriLin
             // The handle from ArrayToGCHandle goes straight into the native call. This method
             // keeps no variable for it and does not free it, unlike the self handles in the
             // methods below.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_CreateFromMemory(WinRTBridge.GCHandledObjects.ArrayToGCHandle(binary)));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_CreateFromMemory(WinRTBridge.GCHandledObjects.ArrayToGCHandle(binary)));
         }
         public static object AssetBundle_CUSTOM_CreateFromMemoryImmediate(object binary)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_CreateFromMemoryImmediate(WinRTBridge.GCHandledObjects.ArrayToGCHandle(binary)));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_CreateFromMemoryImmediate(WinRTBridge.GCHandledObjects.ArrayToGCHandle(binary)));
         }
         public static object Gradient_Get_Custom_PropColorKeys(object self)
         {
@@ -104,13 +102,11 @@ namespace JalriLin
             // Array in, array out. The input goes in through an array handle and the result comes
             // back through the pinned-array converter. No self handle is taken, so there is
             // nothing to free here.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeMD5Hash(WinRTBridge.GCHandledObjects.ArrayToGCHandle(buffer)));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeMD5Hash(WinRTBridge.GCHandledObjects.ArrayToGCHandle(buffer)));
         }
         public static object Crypto_CUSTOM_ComputeSHA1Hash(object buffer)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeSHA1Hash(WinRTBridge.GCHandledObjects.ArrayToGCHandle(buffer)));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Crypto_CUSTOM_ComputeSHA1Hash(WinRTBridge.GCHandledObjects.ArrayToGCHandle(buffer)));
         }
         public static object Collider_Get_Custom_PropAttachedRigidbody(object self)
         {
@@ -470,32 +466,27 @@ namespace JalriLin
             // overloaded equality. Only a true null gives 0. Any other object must be a
             // UnityEngine.Object, or the cast throws InvalidCastException. Its m_CachedPtr is
             // passed as is and no handle is made or freed.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_Get_Custom_PropMainAsset(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.AssetBundle_Get_Custom_PropMainAsset(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object AssetBundle_CUSTOM_GetAllAssetNames(object self)
         {
             // The same null and cast rules as AssetBundle_Get_Custom_PropMainAsset apply. The
             // string-array result comes back through the pinned-array converter.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_GetAllAssetNames(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_GetAllAssetNames(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object AssetBundle_CUSTOM_GetAllScenePaths(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_GetAllScenePaths(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundle_CUSTOM_GetAllScenePaths(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object AssetBundleManifest_CUSTOM_GetAllAssetBundles(object self)
         {
             // Manifest methods pass the cached native pointer directly, so these calls allocate
             // and free no self handle.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllAssetBundles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllAssetBundles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object AssetBundleManifest_CUSTOM_GetAllAssetBundlesWithVariant(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllAssetBundlesWithVariant(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.AssetBundleManifest_CUSTOM_GetAllAssetBundlesWithVariant(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static unsafe object ScriptableObject_CUSTOM_CreateInstance(string className)
         {
@@ -503,8 +494,7 @@ namespace JalriLin
             // stay pinned only until the result has been converted.
             fixed (char* pinClassName = className)
             {
-                var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstance((int)pinClassName));
-                return res;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstance((int)pinClassName));
             }
         }
         public static object ScriptableObject_CUSTOM_CreateInstanceFromType(Type type)
@@ -512,108 +502,89 @@ namespace JalriLin
             // The native side takes a numeric type id from WinRTBridge.TypeInformation, not the
             // Type itself. Whatever GetTypeIdFromType returns for the given type, including null,
             // is what gets passed.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstanceFromType(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.ScriptableObject_CUSTOM_CreateInstanceFromType(WinRTBridge.TypeInformation.GetTypeIdFromType(type)));
         }
         public static object MeshFilter_Get_Custom_PropMesh(object self)
         {
             // Pointer-based getters skip the handle round trip. A null self yields 0 and a
             // non-UnityEngine.Object throws on the cast before any native call.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropMesh(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropMesh(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object MeshFilter_Get_Custom_PropSharedMesh(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropSharedMesh(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.MeshFilter_Get_Custom_PropSharedMesh(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropVertices(object self)
         {
             // All mesh array getters below share this shape: cached pointer in, array handle out,
             // converted by GCHandleToPinnedArrayObject.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropVertices(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropVertices(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropNormals(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropNormals(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropNormals(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropTangents(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTangents(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTangents(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropUv(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropUv2(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv2(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv2(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropUv3(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv3(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv3(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropUv4(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv4(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropUv4(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropColors(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropColors32(object self)
         {
             // Colors32 is fetched separately from Colors. Each goes through its own native call
             // and gets its own conversion.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropColors32(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropTriangles(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTriangles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropTriangles(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropBoneWeights(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBoneWeights(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBoneWeights(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object Mesh_Get_Custom_PropBindposes(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBindposes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.Mesh_Get_Custom_PropBindposes(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object SkinnedMeshRenderer_Get_Custom_PropBones(object self)
         {
             // Bones is an array result, so it uses the pinned-array converter. RootBone below is a
             // single object and uses GCHandleToObject.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropBones(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropBones(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object SkinnedMeshRenderer_Get_Custom_PropRootBone(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropRootBone(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropRootBone(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object SkinnedMeshRenderer_Get_Custom_PropSharedMesh(object self)
         {
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropSharedMesh(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropSharedMesh(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
         public static object LensFlare_Get_Custom_PropFlare(object self)
         {
             // Same cached-pointer pattern. Null self becomes 0, and the returned handle is
             // converted to a single object.
-            var res = WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.LensFlare_Get_Custom_PropFlare(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
-            return res;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(InternalCalls.PInvokeCalls.LensFlare_Get_Custom_PropFlare(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
         }
     }
 }

@@ -8,9 +8,7 @@ public static partial class InternalCalls {
 /// </summary>
 public static unsafe bool Application_CUSTOM_CanStreamedLevelBeLoadedByName(string levelName) {
 fixed (char* levelName_pp = levelName) {
-  bool ret = InternalCalls.PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoadedByName(((int)levelName_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoadedByName(((int)levelName_pp));
 }
 
 }
@@ -18,16 +16,14 @@ fixed (char* levelName_pp = levelName) {
 /// The index is passed unchecked; out-of-range values are left to native code.
 /// </summary>
 public static bool Application_CUSTOM_CanStreamedLevelBeLoaded(int levelIndex) {
-bool ret = InternalCalls.PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoaded(levelIndex);
-return ret;
+return InternalCalls.PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoaded(levelIndex);
 
 }
 /// <summary>
 /// The mode is a raw int passed straight through.
 /// </summary>
 public static bool Application_CUSTOM_HasUserAuthorization(int mode) {
-bool ret = InternalCalls.PInvokeCalls.Application_CUSTOM_HasUserAuthorization(mode);
-return ret;
+return InternalCalls.PInvokeCalls.Application_CUSTOM_HasUserAuthorization(mode);
 
 }
 }

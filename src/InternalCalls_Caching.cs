@@ -8,9 +8,7 @@ public static partial class InternalCalls {
 /// </summary>
 public static unsafe bool Caching_CUSTOM_CleanNamedCache(string name) {
 fixed (char* name_pp = name) {
-  bool ret = InternalCalls.PInvokeCalls.Caching_CUSTOM_CleanNamedCache(((int)name_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Caching_CUSTOM_CleanNamedCache(((int)name_pp));
 }
 
 }
@@ -20,9 +18,7 @@ fixed (char* name_pp = name) {
 /// </summary>
 public static unsafe bool Caching_CUSTOM_DeleteFromCache(string url) {
 fixed (char* url_pp = url) {
-  bool ret = InternalCalls.PInvokeCalls.Caching_CUSTOM_DeleteFromCache(((int)url_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Caching_CUSTOM_DeleteFromCache(((int)url_pp));
 }
 
 }

@@ -5,24 +5,21 @@ public static partial class InternalCalls {
 /// A null camera is passed as handle 0.
 /// </summary>
 public static bool Camera_Get_Custom_PropHdr(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropHdr(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Camera_Get_Custom_PropHdr(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 /// <summary>
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool Camera_Get_Custom_PropOrthographic(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropOrthographic(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Camera_Get_Custom_PropOrthographic(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 /// <summary>
 /// The stereo flag is read by handle; null is sent as 0.
 /// </summary>
 public static bool Camera_Get_Custom_PropStereoEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 
@@ -30,8 +27,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool Camera_Get_Custom_PropUseOcclusionCulling(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 
@@ -40,8 +36,7 @@ return ret;
     /// </summary>
     public static bool Camera_Get_Custom_PropLayerCullSpherical(object self)
     {
-        bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
-        return ret;
+        return InternalCalls.PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 
     }
 
@@ -49,8 +44,7 @@ return ret;
     /// Null becomes handle 0 before the native call.
     /// </summary>
     public static bool Camera_Get_Custom_PropClearStencilAfterLightingPass(object self) {
-bool ret = InternalCalls.PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

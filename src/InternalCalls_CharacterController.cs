@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null controller becomes handle 0.
 /// </summary>
 public static bool CharacterController_Get_Custom_PropIsGrounded(object self) {
-bool ret = InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropIsGrounded(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropIsGrounded(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 
@@ -14,8 +13,7 @@ return ret;
 /// Null maps to handle 0.
 /// </summary>
 public static bool CharacterController_Get_Custom_PropDetectCollisions(object self) {
-bool ret = InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropDetectCollisions(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.CharacterController_Get_Custom_PropDetectCollisions(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

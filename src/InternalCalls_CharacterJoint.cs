@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null joint is passed as handle 0.
 /// </summary>
 public static bool CharacterJoint_Get_Custom_PropEnableProjection(object self) {
-bool ret = InternalCalls.PInvokeCalls.CharacterJoint_Get_Custom_PropEnableProjection(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.CharacterJoint_Get_Custom_PropEnableProjection(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

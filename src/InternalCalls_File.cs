@@ -9,9 +9,7 @@ public static partial class InternalCalls {
 /// </summary>
 public static unsafe bool File_CUSTOM_Exists(string path) {
 fixed (char* path_pp = path) {
-  bool ret = InternalCalls.PInvokeCalls.File_CUSTOM_Exists(((int)path_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.File_CUSTOM_Exists(((int)path_pp));
 }
 
 }

@@ -6,8 +6,7 @@ public static partial class InternalCalls {
 /// idx is a device index passed unchecked to native code.
 /// </summary>
 public static bool Gyroscope_CUSTOM_getEnabled_Internal(int idx) {
-bool ret = InternalCalls.PInvokeCalls.Gyroscope_CUSTOM_getEnabled_Internal(idx);
-return ret;
+return InternalCalls.PInvokeCalls.Gyroscope_CUSTOM_getEnabled_Internal(idx);
 
 }
 }

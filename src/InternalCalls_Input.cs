@@ -8,8 +8,7 @@ public static partial class InternalCalls {
 /// The key code is a raw int with no range check here.
 /// </summary>
 public static bool Input_CUSTOM_GetKeyInt(int key) {
-bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyInt(key);
-return ret;
+return InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyInt(key);
 
 }
 /// <summary>
@@ -17,9 +16,7 @@ return ret;
 /// </summary>
 public static unsafe bool Input_CUSTOM_GetKeyString(string name) {
 fixed (char* name_pp = name) {
-  bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyString(((int)name_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyString(((int)name_pp));
 }
 
 }
@@ -27,8 +24,7 @@ fixed (char* name_pp = name) {
 /// Raw int key code, passed unchecked.
 /// </summary>
 public static bool Input_CUSTOM_GetKeyUpInt(int key) {
-bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyUpInt(key);
-return ret;
+return InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyUpInt(key);
 
 }
 /// <summary>
@@ -36,9 +32,7 @@ return ret;
 /// </summary>
 public static unsafe bool Input_CUSTOM_GetKeyUpString(string name) {
 fixed (char* name_pp = name) {
-  bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyUpString(((int)name_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyUpString(((int)name_pp));
 }
 
 }
@@ -46,8 +40,7 @@ fixed (char* name_pp = name) {
 /// Raw int key code, passed straight through.
 /// </summary>
 public static bool Input_CUSTOM_GetKeyDownInt(int key) {
-bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyDownInt(key);
-return ret;
+return InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyDownInt(key);
 
 }
 /// <summary>
@@ -55,9 +48,7 @@ return ret;
 /// </summary>
 public static unsafe bool Input_CUSTOM_GetKeyDownString(string name) {
 fixed (char* name_pp = name) {
-  bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyDownString(((int)name_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Input_CUSTOM_GetKeyDownString(((int)name_pp));
 }
 
 }
@@ -66,9 +57,7 @@ fixed (char* name_pp = name) {
 /// </summary>
 public static unsafe bool Input_CUSTOM_GetButton(string buttonName) {
 fixed (char* buttonName_pp = buttonName) {
-  bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetButton(((int)buttonName_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Input_CUSTOM_GetButton(((int)buttonName_pp));
 }
 
 }
@@ -77,9 +66,7 @@ fixed (char* buttonName_pp = buttonName) {
 /// </summary>
 public static unsafe bool Input_CUSTOM_GetButtonDown(string buttonName) {
 fixed (char* buttonName_pp = buttonName) {
-  bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetButtonDown(((int)buttonName_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Input_CUSTOM_GetButtonDown(((int)buttonName_pp));
 }
 
 }
@@ -88,9 +75,7 @@ fixed (char* buttonName_pp = buttonName) {
 /// </summary>
 public static unsafe bool Input_CUSTOM_GetButtonUp(string buttonName) {
 fixed (char* buttonName_pp = buttonName) {
-  bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetButtonUp(((int)buttonName_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Input_CUSTOM_GetButtonUp(((int)buttonName_pp));
 }
 
 }
@@ -98,24 +83,21 @@ fixed (char* buttonName_pp = buttonName) {
 /// The button index is passed unchecked.
 /// </summary>
 public static bool Input_CUSTOM_GetMouseButton(int button) {
-bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetMouseButton(button);
-return ret;
+return InternalCalls.PInvokeCalls.Input_CUSTOM_GetMouseButton(button);
 
 }
 /// <summary>
 /// Raw button index passed through.
 /// </summary>
 public static bool Input_CUSTOM_GetMouseButtonDown(int button) {
-bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetMouseButtonDown(button);
-return ret;
+return InternalCalls.PInvokeCalls.Input_CUSTOM_GetMouseButtonDown(button);
 
 }
 /// <summary>
 /// Raw button index passed through.
 /// </summary>
 public static bool Input_CUSTOM_GetMouseButtonUp(int button) {
-bool ret = InternalCalls.PInvokeCalls.Input_CUSTOM_GetMouseButtonUp(button);
-return ret;
+return InternalCalls.PInvokeCalls.Input_CUSTOM_GetMouseButtonUp(button);
 
 }
 }

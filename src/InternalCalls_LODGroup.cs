@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null group is sent as handle 0.
 /// </summary>
 public static bool LODGroup_Get_Custom_PropEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.LODGroup_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.LODGroup_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

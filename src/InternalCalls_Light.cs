@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null light becomes handle 0.
 /// </summary>
 public static bool Light_Get_Custom_PropAlreadyLightmapped(object self) {
-bool ret = InternalCalls.PInvokeCalls.Light_Get_Custom_PropAlreadyLightmapped(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Light_Get_Custom_PropAlreadyLightmapped(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// The value is passed to native code unchecked; zero and negative values go through as they are.
 /// </summary>
 public static bool Mathf_CUSTOM_IsPowerOfTwo(int paramValue) {
-bool ret = InternalCalls.PInvokeCalls.Mathf_CUSTOM_IsPowerOfTwo(paramValue);
-return ret;
+return InternalCalls.PInvokeCalls.Mathf_CUSTOM_IsPowerOfTwo(paramValue);
 
 }
 }

@@ -7,8 +7,7 @@ public static partial class InternalCalls {
 /// self here is already an int handle, not an object, so there is no null check or cast.
 /// </summary>
 public static bool Matrix4x4_Get_Custom_PropIsIdentity(int self) {
-bool ret = InternalCalls.PInvokeCalls.Matrix4x4_Get_Custom_PropIsIdentity(self);
-return ret;
+return InternalCalls.PInvokeCalls.Matrix4x4_Get_Custom_PropIsIdentity(self);
 }
 }
 }

@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null collider is passed as handle 0.
 /// </summary>
 public static bool MeshCollider_Get_Custom_PropConvex(object self) {
-bool ret = InternalCalls.PInvokeCalls.MeshCollider_Get_Custom_PropConvex(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.MeshCollider_Get_Custom_PropConvex(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

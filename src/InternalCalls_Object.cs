@@ -6,8 +6,7 @@ public static partial class InternalCalls {
 /// Takes an instance id, not a handle, so no cast or null check applies.
 /// </summary>
 public static bool Object_CUSTOM_DoesObjectWithInstanceIDExist(int instanceID) {
-bool ret = InternalCalls.PInvokeCalls.Object_CUSTOM_DoesObjectWithInstanceIDExist(instanceID);
-return ret;
+return InternalCalls.PInvokeCalls.Object_CUSTOM_DoesObjectWithInstanceIDExist(instanceID);
 
 }
 }

@@ -8,9 +8,7 @@ public static partial class InternalCalls {
 /// </summary>
 public static unsafe bool PlayerPrefs_CUSTOM_HasKey(string key) {
 fixed (char* key_pp = key) {
-  bool ret = InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_HasKey(((int)key_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_HasKey(((int)key_pp));
 }
 
 }

@@ -5,16 +5,14 @@ public static partial class InternalCalls {
 /// A null probe is passed as handle 0.
 /// </summary>
 public static bool ReflectionProbe_Get_Custom_PropHdr(object self) {
-bool ret = InternalCalls.PInvokeCalls.ReflectionProbe_Get_Custom_PropHdr(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.ReflectionProbe_Get_Custom_PropHdr(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 /// <summary>
 /// Null becomes handle 0 before the native call.
 /// </summary>
 public static bool ReflectionProbe_Get_Custom_PropBoxProjection(object self) {
-bool ret = InternalCalls.PInvokeCalls.ReflectionProbe_Get_Custom_PropBoxProjection(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.ReflectionProbe_Get_Custom_PropBoxProjection(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

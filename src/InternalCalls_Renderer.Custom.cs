@@ -8,24 +8,21 @@ public static partial class InternalCalls {
 /// type throws InvalidCastException.
 /// </summary>
 public static bool Renderer_Get_Custom_PropEnabled(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropEnabled(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 /// <summary>
 /// Null becomes handle 0; the answer comes only from the native side.
 /// </summary>
 public static bool Renderer_Get_Custom_PropCastShadows(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 /// <summary>
 /// Same handle rule: null maps to 0 before the call.
 /// </summary>
 public static bool Renderer_Get_Custom_PropReceiveShadows(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 
@@ -33,8 +30,7 @@ return ret;
 /// The visibility flag is read from the native engine on every call and is not cached here.
 /// </summary>
 public static bool Renderer_Get_Custom_PropIsVisible(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 
@@ -42,8 +38,7 @@ return ret;
 /// Null is sent as handle 0; the result is returned unchanged.
 /// </summary>
 public static bool Renderer_Get_Custom_PropUseLightProbes(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null renderer is passed as handle 0 and not dereferenced here.
 /// </summary>
 public static bool Renderer_Get_Custom_PropIsPartOfStaticBatch(object self) {
-bool ret = InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsPartOfStaticBatch(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Renderer_Get_Custom_PropIsPartOfStaticBatch(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -8,8 +8,7 @@ public static partial class InternalCalls {
 /// A null shader becomes handle 0.
 /// </summary>
 public static bool Shader_Get_Custom_PropIsSupported(object self) {
-bool ret = InternalCalls.PInvokeCalls.Shader_Get_Custom_PropIsSupported(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Shader_Get_Custom_PropIsSupported(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 
@@ -20,9 +19,7 @@ return ret;
 public static unsafe bool Shader_CUSTOM_IsKeywordEnabled(string keyword) {
 fixed (char* keyword_pp = keyword) {
   // The pointer is truncated to int, which assumes a 32-bit process.
-  bool ret = InternalCalls.PInvokeCalls.Shader_CUSTOM_IsKeywordEnabled(((int)keyword_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Shader_CUSTOM_IsKeywordEnabled(((int)keyword_pp));
 }
 
 }

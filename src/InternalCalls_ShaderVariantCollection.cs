@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// Null maps to handle 0 before the native call.
 /// </summary>
 public static bool ShaderVariantCollection_Get_Custom_PropIsWarmedUp(object self) {
-bool ret = InternalCalls.PInvokeCalls.ShaderVariantCollection_Get_Custom_PropIsWarmedUp(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.ShaderVariantCollection_Get_Custom_PropIsWarmedUp(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -6,8 +6,7 @@ public static partial class InternalCalls {
 /// side receives as a missing object.
 /// </summary>
 public static bool SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(object self) {
-bool ret = InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null sprite is passed as handle 0.
 /// </summary>
 public static bool Sprite_Get_Custom_PropPacked(object self) {
-bool ret = InternalCalls.PInvokeCalls.Sprite_Get_Custom_PropPacked(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Sprite_Get_Custom_PropPacked(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -8,9 +8,7 @@ public static partial class InternalCalls {
 /// </summary>
 public static unsafe bool Tile_CUSTOM_HasUserConsent(string tileId) {
 fixed (char* tileId_pp = tileId) {
-  bool ret = InternalCalls.PInvokeCalls.Tile_CUSTOM_HasUserConsent(((int)tileId_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Tile_CUSTOM_HasUserConsent(((int)tileId_pp));
 }
 
 }
@@ -19,9 +17,7 @@ fixed (char* tileId_pp = tileId) {
 /// </summary>
 public static unsafe bool Tile_CUSTOM_Exists(string tileId) {
 fixed (char* tileId_pp = tileId) {
-  bool ret = InternalCalls.PInvokeCalls.Tile_CUSTOM_Exists(((int)tileId_pp));
-  bool return_value = ret;
-  return return_value;
+  return InternalCalls.PInvokeCalls.Tile_CUSTOM_Exists(((int)tileId_pp));
 }
 
 }

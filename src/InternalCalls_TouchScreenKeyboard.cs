@@ -6,8 +6,7 @@ public static partial class InternalCalls {
 /// The platform value is an int passed through unchecked; its range is not validated here.
 /// </summary>
 public static bool TouchScreenKeyboard_CUSTOM_IsSupported(int platform) {
-bool ret = InternalCalls.PInvokeCalls.TouchScreenKeyboard_CUSTOM_IsSupported(platform);
-return ret;
+return InternalCalls.PInvokeCalls.TouchScreenKeyboard_CUSTOM_IsSupported(platform);
 
 }
 }

@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null transform is sent as handle 0.
 /// </summary>
 public static bool Transform_Get_Custom_PropHasChanged(object self) {
-bool ret = InternalCalls.PInvokeCalls.Transform_Get_Custom_PropHasChanged(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.Transform_Get_Custom_PropHasChanged(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }

@@ -5,8 +5,7 @@ public static partial class InternalCalls {
 /// A null wheel becomes handle 0.
 /// </summary>
 public static bool WheelCollider_Get_Custom_PropIsGrounded(object self) {
-bool ret = InternalCalls.PInvokeCalls.WheelCollider_Get_Custom_PropIsGrounded(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
-return ret;
+return InternalCalls.PInvokeCalls.WheelCollider_Get_Custom_PropIsGrounded(self == null?0:((UnityEngine.Object)self).m_CachedPtr);
 
 }
 }
