@@ -224,12 +224,12 @@ namespace JalriLin
             // The pointer is the address of the first UTF-16 char, not of a byte or ANSI copy. A
             // null name gives a null pointer, so 0 is passed, the same value the object wrappers
             // send for a missing object.
-            fixed(char* p0=name)
+            fixed(char* namePtr=name)
             {
                 // The address is cast to int because the native entry point takes every argument
                 // as an int. The result is returned unchanged, so any value the engine uses to
                 // mean "unknown name" reaches the caller as is.
-                return PInvokeCalls.Shader_CUSTOM_PropertyToID((int)p0);
+                return PInvokeCalls.Shader_CUSTOM_PropertyToID((int)namePtr);
             }
         }
         public static int Material_Get_Custom_PropPassCount(System.Object self)
@@ -268,9 +268,9 @@ namespace JalriLin
         {
             // The pin is released when this block ends, so the returned int must not be an address
             // into the url string.
-            fixed(char* p0=url)
+            fixed(char* urlPtr=url)
             {
-                return PInvokeCalls.Caching_CUSTOM_GetVersionFromCache((int)p0);
+                return PInvokeCalls.Caching_CUSTOM_GetVersionFromCache((int)urlPtr);
             }
         }
         /// <summary>
@@ -281,9 +281,9 @@ namespace JalriLin
         {
             // The pinned region covers only the call below. Moving the call outside this block
             // would pass an address the collector may relocate.
-            fixed(char* p0=version)
+            fixed(char* versionPtr=version)
             {
-                return PInvokeCalls.Application_CUSTOM_GetNumericUnityVersion((int)p0);
+                return PInvokeCalls.Application_CUSTOM_GetNumericUnityVersion((int)versionPtr);
             }
         }
         public static int Camera_Get_Custom_PropRenderingPath(System.Object self)
@@ -392,11 +392,11 @@ namespace JalriLin
         {
             // A null xml becomes a null pointer here, so the native side receives 0 in place of an
             // address.
-            fixed(char* p0=xml)
+            fixed(char* xmlPtr=xml)
             {
                 // The native call must finish reading the xml before returning, because the pin
                 // ends right after this line.
-                return PInvokeCalls.Toast_CUSTOM_CreateToastXml((int)p0);
+                return PInvokeCalls.Toast_CUSTOM_CreateToastXml((int)xmlPtr);
             }
         }
         public static int BillboardAsset_Get_Custom_PropImageCount(System.Object self)

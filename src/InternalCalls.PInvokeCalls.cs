@@ -505,7 +505,7 @@ namespace JalriLin
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern int Application_CUSTOM_GetBuildUnityVersion();
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
-            public static extern int Application_CUSTOM_GetNumericUnityVersion(int p0);
+            public static extern int Application_CUSTOM_GetNumericUnityVersion(int versionPtr);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern float Application_CUSTOM_GetStreamProgressForLevel(int levelIndex);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
@@ -1234,7 +1234,7 @@ namespace JalriLin
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern bool Caching_CUSTOM_DeleteFromCache(int url_pp);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
-            public static extern int Caching_CUSTOM_GetVersionFromCache(int p0);
+            public static extern int Caching_CUSTOM_GetVersionFromCache(int urlPtr);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern bool Caching_CUSTOM_INTERNAL_CALL_IsVersionCached(int urlPtr, int hash);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
@@ -5539,7 +5539,7 @@ namespace JalriLin
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern bool Shader_CUSTOM_IsKeywordEnabled(int keyword_pp);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
-            public static extern int Shader_CUSTOM_PropertyToID(int p0);
+            public static extern int Shader_CUSTOM_PropertyToID(int namePtr);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern void Shader_CUSTOM_SetGlobalBuffer(int propertyName_pinned, IntPtr buffer_);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
@@ -6323,7 +6323,7 @@ namespace JalriLin
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern int Toast_CUSTOM_CreateToastImageAndText(int image_ptr, int text_ptr);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
-            public static extern int Toast_CUSTOM_CreateToastXml(int p0);
+            public static extern int Toast_CUSTOM_CreateToastXml(int xmlPtr);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
             public static extern bool Toast_CUSTOM_GetActivated(int id);
             [DllImport("engine", CallingConvention = CallingConvention.Cdecl)]
