@@ -3,6 +3,7 @@
 #define _XOPEN_SOURCE 700
 #include <errno.h>
 #include <ftw.h>
+#include <limits.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -26,7 +27,7 @@ static int make_directories(const char *path)
 char *data_folder(const char *name)
 {
     const char *root = getenv("ENGINE_DATA_DIR");
-    char cwd[4096];
+    char cwd[PATH_MAX];
     if (!root || !*root)
         root = "engine-data";
     size_t size = strlen(root) + strlen(name) + sizeof cwd + 3;
